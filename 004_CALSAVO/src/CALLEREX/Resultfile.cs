@@ -1,0 +1,138 @@
+namespace CALLEREX
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Globalization;
+    using System.IO;
+    using System.Text;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Run-result file exchanged with other programs: eight fixed lines followed by optional return
+    /// parameters, one per line.
+    /// </summary>
+    public class Resultfile
+    {
+        public string ProgrammName;
+        public DateTime ZeitStartUTC;
+        public DateTime ZeitEndeUTC;
+        public int Status;
+        public int MaxWiederholungen;
+        public string Logfilename;
+        public List<string> ErrorList;
+        public int ProcessID;
+        public string[] RückgabeParams;
+
+        /// <summary>
+        /// Defaults describe the current run: start is now in UTC, end is MinValue until set, and
+        /// the log and result files live in the per-user application folder.
+        /// </summary>
+        public Resultfile()
+        {
+            this.ProgrammName = Application.ExecutablePath;
+            this.ZeitStartUTC = DateTime.Now.ToUniversalTime();
+            this.ZeitEndeUTC = DateTime.MinValue;
+            this.Status = 0;
+            this.MaxWiederholungen = 0;
+            this.Logfilename = Path.Combine(swtools.GetUserDirForThisApplication(), Path.GetFileNameWithoutExtension(this.ProgrammName) + ".LOG");
+            this.ErrorList = new List<string>();
+            this.ProcessID = Process.GetCurrentProcess().Id;
+            this.RückgabeParams = null;
+        }
+
+        public Exception Load(string Filename)
+        {
+            string[] strArray;
+            try
+            {
+                // Read with code page 1252; Save writes with the default UTF-8 encoding, so
+                // non-ASCII text may not round-trip.
+                strArray = File.ReadAllLines(Filename, Encoding.GetEncoding(0x4e4));
+            }
+            catch (Exception exception)
+            {
+                return exception;
+            }
+            // Line 0 is read outside the try, so an empty file throws IndexOutOfRange to the
+            // caller instead of being returned.
+            this.ProgrammName = strArray[0].Trim();
+            try
+            {
+                // Times are parsed with German culture to match the format Save writes; a file
+                // from another writer must use the same format.
+                this.ZeitStartUTC = DateTime.Parse(strArray[1], new CultureInfo("de-DE", true));
+                this.ZeitEndeUTC = DateTime.Parse(strArray[2], new CultureInfo("de-DE", true));
+                this.Status = int.Parse(strArray[3]);
+                this.MaxWiederholungen = int.Parse(strArray[4]);
+                this.Logfilename = strArray[5].Trim();
+                this.ErrorList.Clear();
+                // Error lines are joined with ":CRLF:" on one line; empty entries are dropped, so
+                // an empty error line gives an empty list.
+                this.ErrorList.AddRange(strArray[6].Split(new string[] { ":CRLF:" }, StringSplitOptions.RemoveEmptyEntries));
+                this.ProcessID = int.Parse(strArray[7]);
+                // Lines after the eighth are return parameters; without them RückgabeParams keeps
+                // its previous value.
+                if (strArray.Length > 8)
+                {
+                    List<string> list = new List<string>();
+                    for (int i = 8; i < strArray.Length; i++)
+                    {
+                        list.Add(strArray[i]);
+                    }
+                    this.RückgabeParams = list.ToArray();
+                }
+            }
+            catch (Exception exception2)
+            {
+                return exception2;
+            }
+            return null;
+        }
+
+        public Exception Save(string Filename)
+        {
+            // An empty name writes "<program>.ERG" into the per-user application folder.
+            if (Filename == string.Empty)
+            {
+                Filename = Path.Combine(swtools.GetUserDirForThisApplication(), Path.GetFileNameWithoutExtension(this.ProgrammName) + ".ERG");
+            }
+            List<string> list = new List<string>();
+            list.Add(this.ProgrammName);
+            list.Add(this.ZeitStartUTC.ToString(new CultureInfo("de-DE", true)));
+            list.Add(this.ZeitEndeUTC.ToString(new CultureInfo("de-DE", true)));
+            list.Add(this.Status.ToString());
+            list.Add(this.MaxWiederholungen.ToString());
+            list.Add(this.Logfilename);
+            string str = string.Empty;
+            for (int i = 0; i < this.ErrorList.Count; i++)
+            {
+                str = str + this.ErrorList[i];
+                if (i < (this.ErrorList.Count - 1))
+                {
+                    str = str + ":CRLF:";
+                }
+            }
+            // The error line is always written, even when empty, so the line positions stay fixed
+            // for Load.
+            list.Add(str);
+            list.Add(this.ProcessID.ToString());
+            if (this.RückgabeParams != null)
+            {
+                foreach (string str2 in this.RückgabeParams)
+                {
+                    list.Add(str2);
+                }
+            }
+            try
+            {
+                File.WriteAllLines(Filename, list.ToArray());
+            }
+            catch (Exception exception)
+            {
+                return exception;
+            }
+            return null;
+        }
+    }
+}
