@@ -697,7 +697,10 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnError event
 	/// </summary>
+	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+#if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnErrorEventHandler(object sender, _IVrockwEvents_6500_OnErrorEvent e);
+#endif
 	/// <summary>
 	/// Event object for OnError event
 	/// </summary>
@@ -726,7 +729,10 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnDataReceived event
 	/// </summary>
+	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+#if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnDataReceivedEventHandler(object sender, _IVrockwEvents_6500_OnDataReceivedEvent e);
+#endif
 	/// <summary>
 	/// Event object for OnDataReceived event
 	/// </summary>
@@ -753,7 +759,10 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnFilePutFail event
 	/// </summary>
+	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+#if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnFilePutFailEventHandler(object sender, _IVrockwEvents_6500_OnFilePutFailEvent e);
+#endif
 	/// <summary>
 	/// Event object for OnFilePutFail event
 	/// </summary>
@@ -780,7 +789,10 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnFileReadFail event
 	/// </summary>
+	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+#if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnFileReadFailEventHandler(object sender, _IVrockwEvents_6500_OnFileReadFailEvent e);
+#endif
 	/// <summary>
 	/// Event object for OnFileReadFail event
 	/// </summary>

@@ -251,7 +251,7 @@ namespace BelriRio{
     }
     public void Dispose()
     {
-      Finalize();
+      Cleanup();
       // SuppressFinalize keeps the runtime from queuing this object's finalizer once Dispose has
       // run.
       System.GC.SuppressFinalize(this);
@@ -280,7 +280,7 @@ namespace BelriRio{
     }
     public void Dispose()
     {
-      Finalize();
+      Cleanup();
       System.GC.SuppressFinalize(this);
     }
   }

@@ -171,7 +171,7 @@ namespace BelriRio
     [ComImport]
     [Guid("65006964-6645-11D5-8A49-0000B49C09D9")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface IVtext_6500 : IVBYTESTREAM_6500
+    public partial interface IVtext_6500 : IVBYTESTREAM_6500
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1006)]

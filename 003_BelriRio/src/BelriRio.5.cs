@@ -14,7 +14,7 @@ namespace BelriRio
     [TypeLibType((short)2)]
     [Guid("650086E0-10B2-11D6-9AC3-00E07D00DCBA")]
     [ComSourceInterfaces("BelriRio._IVwavEvents_6500\x0\x0")]
-    public class VwavClass : IVwav_6500, Vwav, _IVwavEvents_6500_Event
+    public partial class VwavClass : IVwav_6500, Vwav, _IVwavEvents_6500_Event
     {
         /// <summary>
         /// Parameter names and values are both passed as strings; any conversion of the value is
@@ -102,7 +102,7 @@ namespace BelriRio
         [Guid("65006948-6645-11D5-8A49-0000B49C09D9")]
     [TypeLibType((short)2)]
     [ComSourceInterfaces("BelriRio._IVwtcomsrvEvents_6500\x0\x0")]
-    public class VwtcomsrvClass : IVwtcomsrv_6500, Vwtcomsrv, _IVwtcomsrvEvents_6500_Event
+    public partial class VwtcomsrvClass : IVwtcomsrv_6500, Vwtcomsrv, _IVwtcomsrvEvents_6500_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1006)]
@@ -140,7 +140,7 @@ namespace BelriRio
     [Guid("6500697C-6645-11D5-8A49-0000B49C09D9")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BelriRio._IVx25Events_6500\x0\x0")]
-    public class Vx25Class : IVx25_6500, Vx25, _IVx25Events_6500_Event
+    public partial class Vx25Class : IVx25_6500, Vx25, _IVx25Events_6500_Event
     {
         /// <summary>
         /// The DispIds 1006 to 1014 repeat the same numbers used by the other two classes, so the

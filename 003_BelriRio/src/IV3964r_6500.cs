@@ -9,7 +9,7 @@ namespace BelriRio {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
-    public interface IV3964r_6500 : IVPACKET_6500 {
+    public partial interface IV3964r_6500 : IVPACKET_6500 {
         
         /// <summary>
         /// Settings go as BSTR name and value pairs, so numeric options must be sent as text.

@@ -12,7 +12,7 @@ namespace BelriRio
     [Guid("65006981-6645-11D5-8A49-0000B49C09D9")]
     [TypeLibType(4160)]
     [ComImport]
-    public interface IVchargen_6500 : IVBITSTREAM_6500
+    public partial interface IVchargen_6500 : IVBITSTREAM_6500
     {
         /// <summary>
         /// Both strings are marshaled as BSTRs. DispIds 1006 and 1007 must stay identical to the

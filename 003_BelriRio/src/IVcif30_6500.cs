@@ -11,7 +11,7 @@ namespace BelriRio
     [TypeLibType(4160)]
     [Guid("650068DF-6645-11D5-8A49-0000B49C09D9")]
     [ComImport]
-    public interface IVcif30_6500 : IVDRIVERS_6500
+    public partial interface IVcif30_6500 : IVDRIVERS_6500
     {
         /// <summary>
         /// Strings cross as BSTRs. DispIds 1006 and 1007 are shared with the other module

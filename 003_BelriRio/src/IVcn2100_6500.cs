@@ -11,7 +11,7 @@ namespace BelriRio
     [Guid("65006987-6645-11D5-8A49-0000B49C09D9")]
     [TypeLibType(4160)]
     [ComImport]
-    public interface IVcn2100_6500 : IVDRIVERS_6500
+    public partial interface IVcn2100_6500 : IVDRIVERS_6500
     {
         /// <summary>
         /// Parameter name and value cross as BSTRs. DispIds must match the type library for late

@@ -11,7 +11,7 @@ namespace BelriRio
     [TypeLibType(4160)]
     [ComImport]
     [Guid("65003730-A919-11D5-8A66-0000B49C09D9")]
-    public interface IVcrlf_6500 : IVPACKET_6500
+    public partial interface IVcrlf_6500 : IVPACKET_6500
     {
         /// <summary>
         /// Both arguments are marshaled as BSTRs under DispId 1006, the same id used by the sibling

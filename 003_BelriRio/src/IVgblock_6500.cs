@@ -12,7 +12,7 @@ namespace BelriRio
     [Guid("650068DE-6645-11D5-8A49-0000B49C09D9")]
     [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
     [ComImport]
-    public interface IVgblock_6500 : IVPACKET_6500
+    public partial interface IVgblock_6500 : IVPACKET_6500
     {
         /// <summary>
         /// DispIds 1006 to 1014 repeat across all three interfaces, so a dispatch call by id

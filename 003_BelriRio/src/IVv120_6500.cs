@@ -12,7 +12,7 @@ namespace BelriRio
 	[ComImport]
 	[Guid("650068EC-6645-11D5-8A49-0000B49C09D9")]
 	[TypeLibType((short)4160)]
-	public interface IVv120_6500 : IVBYTESTREAM_6500
+	public partial interface IVv120_6500 : IVBYTESTREAM_6500
 	{
 		/// <summary>
 		/// The runtime forwards InternalCall members to the COM object. The DispId must match the

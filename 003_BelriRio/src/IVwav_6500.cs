@@ -11,7 +11,7 @@ namespace BelriRio
 	[ComImport]
 	[TypeLibType((short)4160)]
 	[Guid("650086E1-10B2-11D6-9AC3-00E07D00DCBA")]
-	public interface IVwav_6500 : IVBITSTREAM_6500
+	public partial interface IVwav_6500 : IVBITSTREAM_6500
 	{
 		/// <summary>
 		/// The DispId must agree with the type library so that IDispatch callers resolve the right

@@ -11,7 +11,7 @@ namespace BelriRio
 	[ComImport]
 	[Guid("6500693F-6645-11D5-8A49-0000B49C09D9")]
 	[TypeLibType((short)4160)]
-	public interface IVwtcomsrv_6500 : IVDRIVERS_6500
+	public partial interface IVwtcomsrv_6500 : IVDRIVERS_6500
 	{
 		/// <summary>
 		/// The DispId must match the type library entry for late-bound calls.

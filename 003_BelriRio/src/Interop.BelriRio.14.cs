@@ -892,7 +892,7 @@ namespace BelriRio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -690,7 +690,7 @@ namespace BelriRio {
         }
 
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // Stops the garbage collector from running the finalizer again once Dispose has
             // already run it.
             GC.SuppressFinalize(this);

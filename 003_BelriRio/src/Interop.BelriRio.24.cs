@@ -389,7 +389,7 @@ namespace BelriRio
 		{
 			// Runs the finalizer's cleanup directly, then suppresses finalization so it does not
 			// run a second time.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -760,7 +760,7 @@ namespace BelriRio
 		public void Dispose()
 		{
 			// Cleanup runs here once, then finalization is suppressed.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

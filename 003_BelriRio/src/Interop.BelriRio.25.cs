@@ -1239,7 +1239,7 @@ namespace BelriRio
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Without this call the garbage collector would run Finalize a second time for this
             // object.
             System.GC.SuppressFinalize(this);

@@ -7,7 +7,7 @@ namespace BelriRio {
     
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("650068FC-6645-11D5-8A49-0000B49C09D9")]
-    internal interface _IV3964rEvents_6500 {
+    public interface _IV3964rEvents_6500 {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         void OnConnect();
         
@@ -15,22 +15,22 @@ namespace BelriRio {
         void OnDisconnect();
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void OnError(ref int ErrNumber);
+        void OnError(int errorNo, string errorMsg);
         
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        void OnCanWrite(ref int CanWriteCounter);
+        void OnCanWrite();
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        void OnDataReceived(ref int DataAmount);
+        void OnDataReceived(object data, int length);
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         void OnTransmitQueueEmpty();
         
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        void OnErrCollision();
+        void OnErrCollision(short count);
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        void OnErrChecksum();
+        void OnErrChecksum(short count);
     }
     
     internal sealed partial class _IV3964rEvents_6500_EventProvider : _IV3964rEvents_6500_Event, IDisposable {
@@ -339,7 +339,7 @@ namespace BelriRio {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

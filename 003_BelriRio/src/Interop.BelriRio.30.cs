@@ -948,7 +948,7 @@ namespace BelriRio
 	   /// </summary>
 	   public void Dispose()
 	   {
-		   Finalize() ;
+		   Cleanup() ;
 		   System.GC.SuppressFinalize(this) ;
 	   }
     }

@@ -157,7 +157,7 @@ namespace BelriRio
 	[ComImport]
 	[Guid("65006938-6645-11D5-8A49-0000B49C09D9")]
 	[TypeLibType((short)4160)]
-	public interface IVbase64_6500 : IVBITSTREAM_6500
+	public partial interface IVbase64_6500 : IVBITSTREAM_6500
 	{
 		[DispId(1006)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace BelriRio
     [System.Runtime.InteropServices.Guid("6500696F-6645-11D5-8A49-0000B49C09D9")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
                                                 System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IVeft_6500 : IVDIRECTORY_6500
+    public partial interface IVeft_6500 : IVDIRECTORY_6500
     {
         /// <summary>
         /// DispId 1006 to 1014 is the block shared by all three interfaces in this file. The shared
@@ -221,7 +221,7 @@ namespace BelriRio
     [System.Runtime.InteropServices.Guid("650068E7-6645-11D5-8A49-0000B49C09D9")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
                                                 System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IVfax_6500 : IVBITSTREAM_6500
+    public partial interface IVfax_6500 : IVBITSTREAM_6500
     {
         /// <summary>
         /// This redeclaration is needed because the vtable of a derived ComImport interface is laid

@@ -11,7 +11,7 @@ namespace BelriRio
     /// calls the wrong native function.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("65005BC0-1983-11D6-BB6B-00E07DB2436B")]
-    public interface IVnmea_6500 : IVPACKET_6500
+    public partial interface IVnmea_6500 : IVPACKET_6500
     {
         /// <summary>
         /// DispIds must match the type library. Late-bound callers go through IDispatch by these

@@ -11,7 +11,7 @@ namespace BelriRio
     /// members breaks calls into the native object.
     /// </summary>
     [Guid("65006954-6645-11D5-8A49-0000B49C09D9"), TypeLibType((short) 0x1040), ComImport]
-    public interface IVrockw_6500 : IVBITSTREAM_6500
+    public partial interface IVrockw_6500 : IVBITSTREAM_6500
     {
         /// <summary>
         /// COM interop does not place members inherited from a ComImport base into this vtable.
@@ -171,7 +171,7 @@ namespace BelriRio
     /// wave-file members. It has its own GUID, so the two cannot be swapped in a cast.
     /// </summary>
     [ComImport, Guid("65006917-6645-11D5-8A49-0000B49C09D9"), TypeLibType((short) 0x1040)]
-    public interface IVsff_6500 : IVBITSTREAM_6500
+    public partial interface IVsff_6500 : IVBITSTREAM_6500
     {
         /// <summary>
         /// First redeclared slot. The order from here down must match the native vtable exactly.

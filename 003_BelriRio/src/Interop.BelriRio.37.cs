@@ -16,7 +16,7 @@ namespace BelriRio {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))))]
     [System.Runtime.InteropServices.GuidAttribute("65006972-6645-11D5-8A49-0000B49C09D9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface IVuucode_6500 : IVBITSTREAM_6500 {
+    public partial interface IVuucode_6500 : IVBITSTREAM_6500 {
         
         /// <summary>
         /// The name comes first and the value second. Both are BSTRs, so swapping them compiles and
@@ -283,7 +283,7 @@ namespace BelriRio {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))))]
     [System.Runtime.InteropServices.GuidAttribute("65006977-6645-11D5-8A49-0000B49C09D9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface IVv110s_6500 : IVBYTESTREAM_6500 {
+    public partial interface IVv110s_6500 : IVBYTESTREAM_6500 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1006)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

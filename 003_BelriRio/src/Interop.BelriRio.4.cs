@@ -1058,7 +1058,7 @@ namespace BelriRio
         {
             // Runs Finalize directly, and SuppressFinalize then keeps the garbage collector from
             // calling it a second time.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -15,7 +15,7 @@ namespace BelriRio
     [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("BelriRio._IVBYTESTREAMEvents_6500\0\0")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class VasyncClass : BelriRio.IVASYNC_6500, BelriRio.Vasync, BelriRio._IVBYTESTREAMEvents_6500_Event
+    public partial class VasyncClass : BelriRio.IVASYNC_6500, BelriRio.Vasync, BelriRio._IVBYTESTREAMEvents_6500_Event
     {
         /// <summary>
         /// Each DispId must match the type library exactly, because late-bound callers dispatch by
@@ -153,7 +153,7 @@ namespace BelriRio
     [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("BelriRio._IVatmodemEvents_6500\0\0")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class VatmodemClass : BelriRio.IVatmodem_6500, BelriRio.Vatmodem, BelriRio._IVatmodemEvents_6500_Event
+    public partial class VatmodemClass : BelriRio.IVatmodem_6500, BelriRio.Vatmodem, BelriRio._IVatmodemEvents_6500_Event
     {
         [global::System.Runtime.InteropServices.DispId(1006)]
         public virtual extern void SetParameter([global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string parametername, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string value);
@@ -268,7 +268,7 @@ namespace BelriRio
     [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("BelriRio._IVbase64Events_6500\0\0")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class Vbase64Class : BelriRio.IVbase64_6500, BelriRio.Vbase64, BelriRio._IVbase64Events_6500_Event
+    public partial class Vbase64Class : BelriRio.IVbase64_6500, BelriRio.Vbase64, BelriRio._IVbase64Events_6500_Event
     {
         /// <summary>
         /// The shared ids 1006 and 1007 must keep matching the type library for late-bound callers.

@@ -10,7 +10,7 @@ namespace BelriRio
     /// name without a separator breaks the link between events and their handlers.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("BelriRio._IVftpEvents_6500\0\0"), Guid("6500694F-6645-11D5-8A49-0000B49C09D9"), ClassInterface(ClassInterfaceType.None)]
-    public class VftpClass : IVftp_6500, Vftp, _IVftpEvents_6500_Event
+    public partial class VftpClass : IVftp_6500, Vftp, _IVftpEvents_6500_Event
     {
         /// <summary>
         /// Each DispId is the number the component dispatches on, so it must match the type library
@@ -126,7 +126,7 @@ namespace BelriRio
     /// must match the coclass in the type library, or creating the object fails at run time.
     /// </summary>
     [ComImport, Guid("65006911-6645-11D5-8A49-0000B49C09D9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BelriRio._IVgblockEvents_6500\0\0")]
-    public class VgblockClass : IVgblock_6500, Vgblock, _IVgblockEvents_6500_Event
+    public partial class VgblockClass : IVgblock_6500, Vgblock, _IVgblockEvents_6500_Event
     {
         [DispId(0x3f5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EnableTrace([In, MarshalAs(UnmanagedType.BStr)] string filename);
@@ -172,7 +172,7 @@ namespace BelriRio
     /// class takes no constructor arguments because FCanCreate marks it as directly creatable.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BelriRio._IVgsmEvents_6500\0\0"), Guid("65006921-6645-11D5-8A49-0000B49C09D9"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class VgsmClass : IVgsm_6500, Vgsm, _IVgsmEvents_6500_Event
+    public partial class VgsmClass : IVgsm_6500, Vgsm, _IVgsmEvents_6500_Event
     {
         /// <summary>
         /// On VgsmClass, Abort carries DispId 0x456, the same number VgblockClass uses. On

@@ -16,7 +16,7 @@ namespace BelriRio
     [System.Runtime.InteropServices.GuidAttribute("65006936-6645-11D5-8A49-0000B49C09D9")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BelriRio._IVisdnmodemEvents_6500\0\0")]
-    public class VisdnmodemClass : BelriRio.IVisdnmodem_6500, BelriRio.Visdnmodem, BelriRio._IVisdnmodemEvents_6500_Event
+    public partial class VisdnmodemClass : BelriRio.IVisdnmodem_6500, BelriRio.Visdnmodem, BelriRio._IVisdnmodemEvents_6500_Event
     {
         
         /// <summary>
@@ -206,7 +206,7 @@ namespace BelriRio
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("65006931-6645-11D5-8A49-0000B49C09D9")]
-    public class VmimeClass : BelriRio.IVmime_6500, BelriRio.Vmime, BelriRio._IVmimeEvents_6500_Event
+    public partial class VmimeClass : BelriRio.IVmime_6500, BelriRio.Vmime, BelriRio._IVmimeEvents_6500_Event
     {
         
         /// <summary>
@@ -359,7 +359,7 @@ namespace BelriRio
     [System.Runtime.InteropServices.ComSourceInterfaces("BelriRio._IVnmeaEvents_6500\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class VnmeaClass : BelriRio.IVnmea_6500, BelriRio.Vnmea, BelriRio._IVnmeaEvents_6500_Event
+    public partial class VnmeaClass : BelriRio.IVnmea_6500, BelriRio.Vnmea, BelriRio._IVnmeaEvents_6500_Event
     {
         
         /// <summary>

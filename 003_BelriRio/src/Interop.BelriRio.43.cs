@@ -13,7 +13,7 @@ namespace BelriRio
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(BelriRio._IVtelnetEvents_6500))]
     [System.Runtime.InteropServices.ComImport]
-    public class VtelnetClass : IVtelnet_6500, Vtelnet, _IVtelnetEvents_6500_Event
+    public partial class VtelnetClass : IVtelnet_6500, Vtelnet, _IVtelnetEvents_6500_Event
     {
         /// <summary>
         /// Every member is an extern InternalCall stub: the runtime routes the call into the COM
@@ -212,7 +212,7 @@ namespace BelriRio
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(BelriRio._IVtextEvents_6500))]
     [System.Runtime.InteropServices.ComImport]
-    public class VtextClass : IVtext_6500, Vtext, _IVtextEvents_6500_Event
+    public partial class VtextClass : IVtext_6500, Vtext, _IVtextEvents_6500_Event
     {
         /// <summary>
         /// The DispIds here match the telnet class one-for-one, from 1006 through 1341.

@@ -14,7 +14,7 @@ namespace BelriRio
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BelriRio._IVudpEvents_6500\0\0")]
     [ComImport()]
-    public class VudpClass : IVudp_6500, Vudp, _IVudpEvents_6500_Event
+    public partial class VudpClass : IVudp_6500, Vudp, _IVudpEvents_6500_Event
     {
         /// <summary>
         /// DispId values must match the component's type library. The attribute order above each
@@ -104,7 +104,7 @@ namespace BelriRio
     [Guid("65006975-6645-11D5-8A49-0000B49C09D9")]
     [ComSourceInterfaces("BelriRio._IVuucodeEvents_6500\0\0")]
     [ComImport()]
-    public class VuucodeClass : IVuucode_6500, Vuucode, _IVuucodeEvents_6500_Event
+    public partial class VuucodeClass : IVuucode_6500, Vuucode, _IVuucodeEvents_6500_Event
     {
         [DispId(1006)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -192,7 +192,7 @@ namespace BelriRio
     [ComSourceInterfaces("BelriRio._IVv110Events_6500\0\0")]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class Vv110Class : IVv110_6500, Vv110, _IVv110Events_6500_Event
+    public partial class Vv110Class : IVv110_6500, Vv110, _IVv110Events_6500_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1006)]

@@ -10,7 +10,7 @@ namespace BelriRio
     /// only through its DispId and interface slot.
     /// </summary>
     [Guid("6500697F-6645-11D5-8A49-0000B49C09D9"), TypeLibType(2), ClassInterface((short) 0), ComImport, ComSourceInterfaces("BelriRio._IVx31Events_6500\0\0")]
-    public class Vx31Class : IVx31_6500, Vx31, _IVx31Events_6500_Event
+    public partial class Vx31Class : IVx31_6500, Vx31, _IVx31Events_6500_Event
     {
         /// <summary>
         /// DispId values must match the type library exactly; the same member carries the same
@@ -100,7 +100,7 @@ namespace BelriRio
     /// differing, so changes to one protocol class should be mirrored in the other.
     /// </summary>
     [Guid("65006933-6645-11D5-8A49-0000B49C09D9"), TypeLibType(2), ComSourceInterfaces("BelriRio._IVx75Events_6500\0\0"), ClassInterface((short) 0), ComImport]
-    public class Vx75Class : IVx75_6500, Vx75, _IVx75Events_6500_Event
+    public partial class Vx75Class : IVx75_6500, Vx75, _IVx75Events_6500_Event
     {
         [DispId(0x515), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void EnableCrypt([In, MarshalAs(UnmanagedType.BStr)] string key);
@@ -186,7 +186,7 @@ namespace BelriRio
     /// PutBuffer family.
     /// </summary>
     [Guid("6500695B-6645-11D5-8A49-0000B49C09D9"), TypeLibType(2), ComImport, ComSourceInterfaces("BelriRio._IVxmlEvents_6500\0\0"), ClassInterface((short) 0)]
-    public class VxmlClass : IVxml_6500, Vxml, _IVxmlEvents_6500_Event
+    public partial class VxmlClass : IVxml_6500, Vxml, _IVxmlEvents_6500_Event
     {
         /// <summary>
         /// Hold times are 16-bit shorts, so values above 32767 cannot be passed.

@@ -1295,7 +1295,7 @@ namespace BelriRio
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

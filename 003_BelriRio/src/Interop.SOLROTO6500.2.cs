@@ -12,7 +12,7 @@ namespace BelriRio
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("65001D73-2537-11D6-A25E-FFFFFF000000")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class VbmpExtClass : global::BelriRio.IVbmpExt_6500, global::BelriRio.VbmpExt, global::BelriRio._IVbmpExtEvents_6500_Event
+	public partial class VbmpExtClass : global::BelriRio.IVbmpExt_6500, global::BelriRio.VbmpExt, global::BelriRio._IVbmpExtEvents_6500_Event
 	{
 		
 		/// <summary>
@@ -156,7 +156,7 @@ namespace BelriRio
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("65006932-6645-11D5-8A49-0000B49C09D9")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class VcapiClass : global::BelriRio.IVcapi_6500, global::BelriRio.Vcapi, global::BelriRio._IVcapiEvents_6500_Event
+	public partial class VcapiClass : global::BelriRio.IVcapi_6500, global::BelriRio.Vcapi, global::BelriRio._IVcapiEvents_6500_Event
 	{
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(1006)]
@@ -204,7 +204,7 @@ namespace BelriRio
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("65006985-6645-11D5-8A49-0000B49C09D9")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class VchargenClass : global::BelriRio.IVchargen_6500, global::BelriRio.Vchargen, global::BelriRio._IVchargenEvents_6500_Event
+	public partial class VchargenClass : global::BelriRio.IVchargen_6500, global::BelriRio.Vchargen, global::BelriRio._IVchargenEvents_6500_Event
 	{
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(1006)]
@@ -294,7 +294,7 @@ namespace BelriRio
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("65006941-6645-11D5-8A49-0000B49C09D9")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class Vcif30Class : global::BelriRio.IVcif30_6500, global::BelriRio.Vcif30
+	public partial class Vcif30Class : global::BelriRio.IVcif30_6500, global::BelriRio.Vcif30
 	{
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(1006)]
@@ -338,7 +338,7 @@ namespace BelriRio
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("6500698B-6645-11D5-8A49-0000B49C09D9")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class Vcn2100Class : global::BelriRio.IVcn2100_6500, global::BelriRio.Vcn2100, global::BelriRio._IVcn2100Events_6500_Event
+	public partial class Vcn2100Class : global::BelriRio.IVcn2100_6500, global::BelriRio.Vcn2100, global::BelriRio._IVcn2100Events_6500_Event
 	{
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(1006)]
@@ -383,7 +383,7 @@ namespace BelriRio
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.Guid("65006902-6645-11D5-8A49-0000B49C09D9")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class VcomClass : global::BelriRio.IVCOM_6500, global::BelriRio.Vcom, global::BelriRio._IVCOMEvents_6500_Event
+	public partial class VcomClass : global::BelriRio.IVCOM_6500, global::BelriRio.Vcom, global::BelriRio._IVCOMEvents_6500_Event
 	{
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(1006)]

@@ -902,7 +902,7 @@ namespace BelriRio {
 		/// finalizing this object a second time.
 		/// </summary>
 		public void Dispose() {
-			Finalize();
+			Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

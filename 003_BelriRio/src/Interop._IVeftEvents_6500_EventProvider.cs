@@ -1321,7 +1321,7 @@ namespace BelriRio
 		/// </summary>
 		public  void  Dispose()
 		{
-			Finalize();
+			Cleanup();
 			// Finalize has already run once here, so the collector is told not to queue this
 			// object for finalization again.
 			System.GC.SuppressFinalize(this);

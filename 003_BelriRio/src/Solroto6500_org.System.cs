@@ -1150,7 +1150,7 @@ namespace BelriRio
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

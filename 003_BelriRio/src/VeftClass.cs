@@ -13,7 +13,7 @@ namespace BelriRio
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class VeftClass : IVeft_6500, Veft, _IVeftEvents_6500_Event
+    public partial class VeftClass : IVeft_6500, Veft, _IVeftEvents_6500_Event
     {
         /// <summary>
         /// Parameters are exchanged as name/value BSTR pairs; GetParameter returns the value as a

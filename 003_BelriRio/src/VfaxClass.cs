@@ -13,7 +13,7 @@ namespace BelriRio
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class VfaxClass : IVfax_6500, Vfax, _IVfaxEvents_6500_Event
+    public partial class VfaxClass : IVfax_6500, Vfax, _IVfaxEvents_6500_Event
     {
         /// <summary>
         /// Parameter and trace members repeat the ids 1006 to 1014 used by every class here.

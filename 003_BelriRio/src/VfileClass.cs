@@ -13,7 +13,7 @@ namespace BelriRio
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class VfileClass : IVfile_6500, Vfile, _IVfileEvents_6500_Event
+    public partial class VfileClass : IVfile_6500, Vfile, _IVfileEvents_6500_Event
     {
 
         [DispId(1006)]

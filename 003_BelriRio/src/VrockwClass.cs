@@ -14,7 +14,7 @@ namespace BelriRio;
 [ComSourceInterfaces("BelriRio._IVrockwEvents_6500\0\0")]
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]
-public class VrockwClass : IVrockw_6500, Vrockw, _IVrockwEvents_6500_Event
+public partial class VrockwClass : IVrockw_6500, Vrockw, _IVrockwEvents_6500_Event
 {
 	/// <summary>
 	/// DispId values must stay as registered; late-bound callers dispatch by these numbers, not by

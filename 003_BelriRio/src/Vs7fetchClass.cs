@@ -13,7 +13,7 @@ namespace BelriRio;
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-public class Vs7fetchClass : IVs7fetch_6500, Vs7fetch, _IVs7fetchEvents_6500_Event
+public partial class Vs7fetchClass : IVs7fetch_6500, Vs7fetch, _IVs7fetchEvents_6500_Event
 {
 	/// <summary>
 	/// Names and values cross as BSTRs; the component decides which parameter names are valid, and

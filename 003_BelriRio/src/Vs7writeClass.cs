@@ -13,7 +13,7 @@ namespace BelriRio;
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("65006994-6645-11D5-8A49-0000B49C09D9")]
 [ComSourceInterfaces("BelriRio._IVs7writeEvents_6500\0\0")]
-public class Vs7writeClass : IVs7write_6500, Vs7write, _IVs7writeEvents_6500_Event
+public partial class Vs7writeClass : IVs7write_6500, Vs7write, _IVs7writeEvents_6500_Event
 {
 	/// <summary>
 	/// Parameter names and values are passed as BSTRs and interpreted entirely by the component.

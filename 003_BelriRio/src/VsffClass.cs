@@ -13,7 +13,7 @@ namespace BelriRio;
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-public class VsffClass : IVsff_6500, Vsff, _IVsffEvents_6500_Event
+public partial class VsffClass : IVsff_6500, Vsff, _IVsffEvents_6500_Event
 {
 	/// <summary>
 	/// DispId 1006 is shared by every class here; changing it breaks late-bound callers.

@@ -12,7 +12,7 @@ namespace BelriRio
 	[ComSourceInterfaces("BelriRio._IVv110sEvents_6500\0\0")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	public class Vv110sClass : IVv110s_6500, Vv110s, _IVv110sEvents_6500_Event
+	public partial class Vv110sClass : IVv110s_6500, Vv110s, _IVv110sEvents_6500_Event
 	{
 		[DispId(1006)]
 		public virtual extern void SetParameter([In][MarshalAs(UnmanagedType.BStr)] string parametername, [In][MarshalAs(UnmanagedType.BStr)] string value);

@@ -12,7 +12,7 @@ namespace BelriRio
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComSourceInterfaces("BelriRio._IVv120Events_6500\0\0")]
 	[ComImport]
-	public class Vv120Class : IVv120_6500, Vv120, _IVv120Events_6500_Event
+	public partial class Vv120Class : IVv120_6500, Vv120, _IVv120Events_6500_Event
 	{
 		[DispId(1006)]
 		public virtual extern void SetParameter([In][MarshalAs(UnmanagedType.BStr)] string parametername, [In][MarshalAs(UnmanagedType.BStr)] string value);

@@ -12,7 +12,7 @@ namespace BelriRio
 	[ComSourceInterfaces("BelriRio._IVvoiceEvents_6500\0\0")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	public class VvoiceClass : IVvoice_6500, Vvoice, _IVvoiceEvents_6500_Event
+	public partial class VvoiceClass : IVvoice_6500, Vvoice, _IVvoiceEvents_6500_Event
 	{
 		[DispId(1006)]
 		public virtual extern void SetParameter([In][MarshalAs(UnmanagedType.BStr)] string parametername, [In][MarshalAs(UnmanagedType.BStr)] string value);

@@ -565,7 +565,7 @@ internal sealed partial class _IV3964Events_6500_EventProvider
 	    /// </summary>
 	    public void Dispose ()
 	    {
-		    Finalize();
+		    Cleanup();
 		    System.GC.SuppressFinalize(this);
 	    }
 }

@@ -898,7 +898,7 @@ namespace BelriRio
 		{
 			// The cleanup runs here directly. SuppressFinalize then keeps the finalizer from
 			// running it a second time.
-			this.Finalize();
+			this.Cleanup();
 			global::System.GC.SuppressFinalize(this);
 		}
 	}

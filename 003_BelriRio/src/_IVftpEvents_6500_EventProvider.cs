@@ -937,7 +937,7 @@ internal sealed partial class _IVftpEvents_6500_EventProvider : BelriRio._IVftpE
   {
     // Cleanup runs through Finalize; suppressing finalization afterwards keeps the runtime from
     // calling it a second time during collection.
-    Finalize();
+    Cleanup();
     GC.SuppressFinalize(this);
   } // Dispose()
 } // class _IVftpEvents_6500_EventProvider

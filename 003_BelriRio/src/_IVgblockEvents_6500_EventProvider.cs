@@ -10,7 +10,7 @@ namespace BelriRio
     /// point and holding its own cookie. Every add and remove locks this instance, so the
     /// connection point and the helper list always change together.
     /// </summary>
-    internal sealed class _IVgblockEvents_6500_EventProvider : _IVgblockEvents_6500_Event, IDisposable
+    internal sealed partial class _IVgblockEvents_6500_EventProvider : _IVgblockEvents_6500_Event, IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -535,7 +535,7 @@ namespace BelriRio
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

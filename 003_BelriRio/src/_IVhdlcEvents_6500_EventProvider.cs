@@ -457,7 +457,7 @@ namespace BelriRio
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
 

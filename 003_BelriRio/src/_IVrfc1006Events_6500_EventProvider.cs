@@ -572,7 +572,7 @@ namespace BelriRio {
         {
             // Calling SuppressFinalize after Finalize keeps the runtime from running the finalizer
             // again for this object.
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

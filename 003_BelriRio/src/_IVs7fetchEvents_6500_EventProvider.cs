@@ -296,7 +296,7 @@ namespace BelriRio
         }
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             // This stops the runtime from queuing this object for finalization once Dispose has
             // run.
             System.GC.SuppressFinalize(this);

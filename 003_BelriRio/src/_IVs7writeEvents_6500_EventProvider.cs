@@ -403,7 +403,7 @@ namespace BelriRio
         
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // This keeps the runtime from finalizing the object a second time after the cleanup
             // above.
             System.GC.SuppressFinalize(this);

@@ -899,6 +899,6 @@ namespace BelriRio {
         /// Finalize runs here directly. SuppressFinalize then keeps the garbage collector from
         /// calling it a second time for this object.
         /// </summary>
-        public void Dispose() { this.Finalize(); GC.SuppressFinalize(this); }
+        public void Dispose() { this.Cleanup(); GC.SuppressFinalize(this); }
     }
 }

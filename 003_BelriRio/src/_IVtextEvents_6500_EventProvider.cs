@@ -1380,7 +1380,7 @@ namespace BelriRio
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Called after the cleanup so the runtime does not run this object's finalizer again
             // later.
             System.GC.SuppressFinalize(this);

@@ -644,7 +644,7 @@ namespace BelriRio
         {
             // Finalize runs first and finalization is suppressed only afterwards. If Finalize
             // throws, the object stays registered for finalization.
-            Finalize();
+            Cleanup();
             // Suppressing finalization keeps the finalizer from running a second time once Dispose
             // has already done the work.
             System.GC.SuppressFinalize(this);

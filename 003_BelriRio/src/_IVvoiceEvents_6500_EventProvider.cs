@@ -699,7 +699,7 @@ namespace BelriRio {
         /// running it a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1020,7 +1020,7 @@ namespace BelriRio
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			// Keeps the runtime from running the finalizer again once Dispose has already called
 			// it.
 			GC.SuppressFinalize(this);

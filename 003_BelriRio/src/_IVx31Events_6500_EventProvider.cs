@@ -934,7 +934,7 @@ internal sealed partial class _IVx31Events_6500_EventProvider : _IVx31Events_650
     {
         // Finalize is called first and finalization is suppressed afterwards, so the runtime does
         // not call the finalizer again once Dispose has run.
-        Finalize();
+        Cleanup();
         GC.SuppressFinalize(this);
     }
 

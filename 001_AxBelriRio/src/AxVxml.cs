@@ -1,0 +1,119 @@
+namespace AxBelriRio
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Hosts the xml component as a Windows Forms control.
+    /// </summary>
+    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
+    [System.Windows.Forms.AxHost.ClsidAttribute("{6500695b-6645-11d5-8a49-0000b49c09d9}")]
+    public partial class AxVxml : System.Windows.Forms.AxHost
+    {
+        private BelriRio.IVxml_6500 ocx;
+
+        private AxVxmlEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        public AxVxml() :
+                base("6500695b-6645-11d5-8a49-0000b49c09d9")
+        {
+        }
+
+        public event EventHandler OnConnect;
+
+        public event EventHandler OnDisconnect;
+
+        public event _IVxmlEvents_6500_OnErrorEventHandler OnError;
+
+        public event EventHandler OnCanWrite;
+
+        public event _IVxmlEvents_6500_OnDataReceivedEventHandler OnDataReceived;
+
+        public event EventHandler OnTransmitQueueEmpty;
+
+        protected override void CreateSink()
+        {
+            try
+            {
+                eventMulticaster = new AxVxmlEventMulticaster(this);
+                cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(BelriRio._IVxmlEvents_6500));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        protected override void DetachSink()
+        {
+            try
+            {
+                cookie.Disconnect();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                ocx = ((BelriRio.IVxml_6500)(this.GetOcx()));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        internal void RaiseOnOnConnect(object sender, System.EventArgs e)
+        {
+            if ((this.OnConnect != null))
+            {
+                this.OnConnect(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnDisconnect(object sender, System.EventArgs e)
+        {
+            if ((this.OnDisconnect != null))
+            {
+                this.OnDisconnect(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnError(object sender, _IVxmlEvents_6500_OnErrorEvent e)
+        {
+            if ((this.OnError != null))
+            {
+                this.OnError(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnCanWrite(object sender, System.EventArgs e)
+        {
+            if ((this.OnCanWrite != null))
+            {
+                this.OnCanWrite(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnDataReceived(object sender, _IVxmlEvents_6500_OnDataReceivedEvent e)
+        {
+            if ((this.OnDataReceived != null))
+            {
+                this.OnDataReceived(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnTransmitQueueEmpty(object sender, System.EventArgs e)
+        {
+            if ((this.OnTransmitQueueEmpty != null))
+            {
+                this.OnTransmitQueueEmpty(sender, e);
+            }
+        }
+    }
+}
