@@ -22,6 +22,69 @@ namespace AxBelriRio
         {
         }
 
+        [DispId(1002)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string Downlink
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Downlink", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Downlink;
+            }
+            set
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Downlink", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Downlink = value;
+            }
+        }
+
+        [DispId(1003)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string ModuleName
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModuleName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ModuleName;
+            }
+        }
+
+        public virtual void Connect()
+        {
+            if ((ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Connect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Connect();
+        }
+
+        public virtual void Disconnect()
+        {
+            if ((ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Disconnect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.Disconnect();
+        }
+
+        public virtual void PutBuffer(object data, int length)
+        {
+            if ((ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PutBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.PutBuffer(data, length);
+        }
+
         public event EventHandler OnConnect;
 
         public event EventHandler OnDisconnect;

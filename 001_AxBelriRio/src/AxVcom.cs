@@ -22,6 +22,64 @@ namespace AxBelriRio
         {
         }
 
+        [DispId(1003)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string ModuleName
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModuleName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ModuleName;
+            }
+        }
+
+        [DispId(10101)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual BelriRio.comspeed speed
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("speed", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.speed;
+            }
+            set
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("speed", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.speed = value;
+            }
+        }
+
+        [DispId(10106)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string Address
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Address", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Address;
+            }
+            set
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Address", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Address = value;
+            }
+        }
+
         public event _IVCOMEvents_6500_OnDSREventHandler OnDSR;
 
         public event _IVCOMEvents_6500_OnDCDEventHandler OnDCD;

@@ -23,6 +23,64 @@ namespace AxBelriRio
         {
         }
 
+        [DispId(1002)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string Downlink
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Downlink", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Downlink;
+            }
+            set
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Downlink", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Downlink = value;
+            }
+        }
+
+        [DispId(1003)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string ModuleName
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModuleName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ModuleName;
+            }
+        }
+
+        [DispId(10401)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual string Port
+        {
+            get
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Port", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Port;
+            }
+            set
+            {
+                if ((ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Port", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Port = value;
+            }
+        }
+
         public event EventHandler OnConnect;
 
         public event EventHandler OnDisconnect;

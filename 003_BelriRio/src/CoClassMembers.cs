@@ -697,6 +697,22 @@ namespace BelriRio
 
     public partial class VasyncClass
     {
+        [DispId(1002)]
+        public virtual extern string Downlink
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1003)]
+        public virtual extern string ModuleName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         public virtual extern event BelriRio._IVBYTESTREAMEvents_6500_OnConnectEventHandler OnConnect;
 
         public virtual extern event BelriRio._IVBYTESTREAMEvents_6500_OnDisconnectEventHandler OnDisconnect;
@@ -3246,6 +3262,31 @@ namespace BelriRio
 
     public partial class VcomClass
     {
+        [DispId(1003)]
+        public virtual extern string ModuleName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(10101)]
+        public virtual extern BelriRio.comspeed speed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(10106)]
+        public virtual extern string Address
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_OnDSR(BelriRio._IVCOMEvents_6500_OnDSREventHandler handler);
 

@@ -9,7 +9,7 @@ namespace BelriRio {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
-    public interface IVASYNC_6500 : IVBYTESTREAM_6500 {
+    public partial interface IVASYNC_6500 : IVBYTESTREAM_6500 {
         
         /// <summary>
         /// Name and value are both BSTR strings.

@@ -5,7 +5,29 @@ namespace BelriRio
     using System.Runtime.InteropServices;
 
     // The properties and methods the AxHost wrappers use on the component interfaces, with the
-    // dispatch ids the wrappers carry.
+    // dispatch ids the wrappers carry. The serial port's (Vcom) and the TCP port's (Vtcp) dispatch ids
+    // are not in the code: they are numbered like the COM server's (Vwtcomsrv).
+
+    public partial interface IVASYNC_6500
+    {
+        [DispId(1002)]
+        string Downlink { get; set; }
+
+        [DispId(1003)]
+        string ModuleName { get; }
+    }
+
+    public partial interface IVCOM_6500
+    {
+        [DispId(1003)]
+        string ModuleName { get; }
+
+        [DispId(10101)]
+        comspeed speed { get; set; }
+
+        [DispId(10106)]
+        string Address { get; set; }
+    }
 
     public partial interface IV3964_6500
     {

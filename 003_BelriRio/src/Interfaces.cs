@@ -1360,6 +1360,14 @@ namespace BelriRio
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IVtcp_6500
     {
+        [DispId(1002)]
+        string Downlink { get; set; }
+
+        [DispId(1003)]
+        string ModuleName { get; }
+
+        [DispId(10401)]
+        string Port { get; set; }
     }
 
     [System.Runtime.InteropServices.ComImport]

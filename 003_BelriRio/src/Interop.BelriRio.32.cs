@@ -112,7 +112,7 @@ namespace BelriRio
     [ComImport]
     [Guid("650068CA-6645-11D5-8A49-0000B49C09D9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface IVCOM_6500 : IVDRIVERS_6500
+    public partial interface IVCOM_6500 : IVDRIVERS_6500
     {
         [DispId(0x3ee)]
         void SetParameter([MarshalAs(UnmanagedType.BStr), In] string parametername, [MarshalAs(UnmanagedType.BStr), In] string value);

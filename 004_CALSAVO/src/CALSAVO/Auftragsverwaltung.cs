@@ -449,7 +449,7 @@ namespace CALSAVO
 				
 				case GARNENOConnectionType.EML_RS232:
 					P = new Protokoll_EMPEML(this);
-					P.Com.Open_EML_WTCOM(Param.IPAdr, Param.Port);
+					P.Com.Open_EML_RS232(Param.ComPort);
 					break;
 				
 				case GARNENOConnectionType.EML_MODEM:
