@@ -183,7 +183,7 @@ namespace AlriRex
             // Parsing fills CT and CP from the stored string. On failure the first allowed default
             // is taken instead; an empty openParam gets no warning, any other unparsable text lets
             // the user cancel.
-            if (ConnectionTools.GetConnectionParamsFromOpenParamStr(openParam, ref CT, ref CP) == false)
+            if (ConnectionTools.GetConnectionParamsFromOpenParamStr(openParam, out CT, out CP) == false)
             {
                 //Initialisieren
                 if (Init_CT_CP(erlaubteGeräte, out CT, ref CP) == false)
@@ -946,9 +946,10 @@ namespace AlriRex
 
         private void FormKonfigVerbindung_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Only an OK press is checked; Cancel always closes. The flag is reset first so a
-            // later Cancel after a refused OK is not blocked.
-            if (OK_Pressed)
+            // Only an OK press is checked; Cancel always closes. The dialog result tells it: Mono
+            // raises FormClosing before the OK button's Click handler sets the flag, which would
+            // then stay set and block a later Cancel.
+            if (DialogResult == DialogResult.OK)
             {
                 OK_Pressed = false;
                 // OK has DialogResult.OK and would close the form; cancelling here keeps it open

@@ -199,9 +199,9 @@ namespace CALLEREX
         public static string GetUserDirForThisApplication()
         {
             string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            // Path is built with backslashes and a trailing separator, from the roaming
+            // Path is built with the platform's separator and a trailing one, from the roaming
             // application-data folder plus company and product names.
-            return (folderPath + @"\" + Application.CompanyName + @"\" + Application.ProductName + @"\");
+            return (Path.Combine(folderPath, Application.CompanyName, Application.ProductName) + Path.DirectorySeparatorChar);
         }
 
         /// <summary>
