@@ -74,7 +74,13 @@ namespace Geräte_SW
             Default_Directory = string.Empty;
             Language = string.Empty;
 
-            string SWCommandLine = Environment.CommandLine.ToUpper();
+            // The program's own path is no option and may hold '/' (under Mono it is an absolute
+            // path), so it is cut off before the rest is split at '/'.
+            string SWCommandLine = Environment.CommandLine;
+            string Programm = Environment.GetCommandLineArgs()[0];
+            int ProgrammPos = SWCommandLine.IndexOf(Programm);
+            if (ProgrammPos >= 0) SWCommandLine = SWCommandLine.Substring(ProgrammPos + Programm.Length);
+            SWCommandLine = SWCommandLine.ToUpper();
 
             // /CONNECTION:NAME=COM1,BUSADR=123,READ
             // /LOAD:FILE="D:\temp2008\Schnittstelle\Programmbeispiel\config.bak",WRITE
@@ -84,9 +90,9 @@ namespace Geräte_SW
             // /LANGUAGE:en-US | de-DE
 
             List<string> SWCommandLines = new List<string>(SWCommandLine.Split('/'));
-            // The first piece is the text before the first '/', i.e. the program path, and it is
-            // no option. Any value that itself contains a '/' is cut into separate pieces at that
-            // point.
+            // The first piece is the text before the first '/', what is left after the program
+            // path, and it is no option. Any value that itself contains a '/' is cut into separate
+            // pieces at that point.
             SWCommandLines.RemoveAt(0);
             foreach (string SWCommandLineItem in SWCommandLines)
             {
