@@ -508,13 +508,16 @@ public class fGeräteSW : System.Windows.Forms.Form {
 	
 	/// <summary>
 	/// -9 gets the no-connection message with the connection name; any other code shows the raw
-	/// message.
+	/// message. The error is raised on the job queue's thread, so the message is shown on the
+	/// form's thread; an unattended run shows none (its result file gets the error).
 	/// </summary>
 	private void Con_OnError(int ErrCode, string ErrMsg) {
+		if (!Param.AutoClose) BeginInvoke((MethodInvoker)delegate {
 		if (ErrCode == -9)
 			MessageBox.Show(string.Format(Properties.Resources.MsgFehlerKeineVerbindung, Path.GetFileNameWithoutExtension(AktConnectionFileName)),
 							Properties.Resources.MsgHeaderError, MessageBoxButtons.OK, MessageBoxIcon.Error);
 		else MessageBox.Show(ErrMsg);
+		});
 
 		SetVerbindungsButton(true);
 	}
