@@ -375,9 +375,9 @@ namespace Geräte_SW
 			string FDir = swtools.GetUserDirForThisApplication();
 			string FilenameDefault = Properties.Resources.MonitorSaveDefaultFilename;
 			string VName = Konf.Geraetename.Trim();
-			// Device name and current time go into the file name, so the whole path passes through
-			// MakeValidFilename with '_'.
-			string FileName = swtools.MakeValidFilename(Path.Combine(FDir, string.Format(FilenameDefault, VName, DateTime.Now.ToString())), '_');
+			// Device name and current time go into the file name, so the name passes through
+			// MakeValidFilename with '_' before it is put in the folder (a '/' in it is no separator).
+			string FileName = Path.Combine(FDir, swtools.MakeValidFilename(string.Format(FilenameDefault, VName, DateTime.Now.ToString()), '_'));
 			AA.Add(String.Format(Properties.Resources.MonitorSaveDefaultFilename, Konf.Geraetename, DateTime.Now.ToString()));
 			AA.Add(String.Format(Properties.Resources.MonitorSaveIntervalldauer, Konf.Intervalldauer));
 			AA.Add("-----------------------------------------------------------------------------------------------------------------------------------");
