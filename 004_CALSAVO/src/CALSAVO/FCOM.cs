@@ -54,14 +54,19 @@ namespace CALSAVO
 
         public void Open_EMG_TCP(string IPAdr)
         {
-            this.Oeffnen(TimeoutNetz, delegate
-            {
-                this.SOCKET.Address = IPAdr;
-                this.TCP.Downlink = this.SOCKET.ModuleName;
-                this.TCP.Port = GatewayTcpPort;
-                this.ASYNC.Downlink = this.TCP.ModuleName;
-                this.ASYNC.Connect();
-            });
+            this.Oeffnen(TimeoutNetz, delegate { this.UeberTCP(IPAdr); });
+        }
+
+        /// <summary>
+        /// The byte stream over a TCP link to the gateway's port at IPAdr.
+        /// </summary>
+        private void UeberTCP(string IPAdr)
+        {
+            this.SOCKET.Address = IPAdr;
+            this.TCP.Downlink = this.SOCKET.ModuleName;
+            this.TCP.Port = GatewayTcpPort;
+            this.ASYNC.Downlink = this.TCP.ModuleName;
+            this.ASYNC.Connect();
         }
 
         public void Open_EMIS_TCP(string IPAdr)
@@ -75,11 +80,7 @@ namespace CALSAVO
             {
                 this.RAS.Address = ConnectionName;
                 this.SOCKET.Downlink = this.RAS.ModuleName;
-                this.SOCKET.Address = IPAdr;
-                this.TCP.Downlink = this.SOCKET.ModuleName;
-                this.TCP.Port = GatewayTcpPort;
-                this.ASYNC.Downlink = this.TCP.ModuleName;
-                this.ASYNC.Connect();
+                this.UeberTCP(IPAdr);
             });
         }
 
