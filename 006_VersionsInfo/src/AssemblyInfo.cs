@@ -31,12 +31,12 @@ namespace VersionsInfo
 
         public Version Version
         {
-            get { return this.assembly?.GetName().Version ?? new Version(0, 0); }
+            get { return this.assembly.GetName().Version; }
         }
 
         private T Attribute<T>() where T : Attribute
         {
-            return this.assembly == null ? null : (T)System.Attribute.GetCustomAttribute(this.assembly, typeof(T));
+            return (T)System.Attribute.GetCustomAttribute(this.assembly, typeof(T));
         }
     }
 }
