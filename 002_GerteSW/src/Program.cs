@@ -15,7 +15,6 @@ namespace Geräte_SW
 		static void Main()
 		{
 			Application.EnableVisualStyles();
-			Application.SetCompatibleTextRenderingDefault(false);
 			StartParameter Param = new StartParameter();
 			Param.GetParameters();
 			if (Param.Language != string.Empty)
