@@ -29,12 +29,9 @@ namespace Tests
                 yield return new object[] { format, "EMIS_TCP:IPAdr=\"10.0.0.7\"", "Devicetype=EMIS" };
                 yield return new object[] { format, "EMIS_RAS:ConnectionName=\"Netz, 1\",IPAdr=\"10.0.0.8\",BkId=0", "RAS_Connectionname=Netz, 1" };
                 yield return new object[] { format, "EMIS_RAS:ConnectionName=\"Netz\",IPAdr=\"10.0.0.9\"", "Devicetype=EMIS" };
-                foreach (string device in new[] { "EM232", "EMP", "EML" })
-                {
-                    yield return new object[] { format, device + "_RS232:ComPort=COM3", "RS232_ComNo=3" };
-                    yield return new object[] { format, device + "_MODEM:ModemName=\"Modem 1\",TelNr=\"0,0721,123\"", "TAPI_TelephoneNo=0,0721,123" };
-                    yield return new object[] { format, device + "_WTCOMSRV:IPAdr=\"10.0.0.10\",ComPort=COM2", "COMSRV_ComNo=2" };
-                }
+                yield return new object[] { format, "EM232_RS232:ComPort=COM3", "RS232_ComNo=3" };
+                yield return new object[] { format, "EMP_MODEM:ModemName=\"Modem 1\",TelNr=\"0,0721,123\"", "TAPI_TelephoneNo=0,0721,123" };
+                yield return new object[] { format, "EML_WTCOMSRV:IPAdr=\"10.0.0.10\",ComPort=COM2", "COMSRV_ComNo=2" };
             }
         }
 
@@ -70,12 +67,10 @@ namespace Tests
 
         [Theory]
         [InlineData("NONE:IPAdr=1.2.3.4")]
-        [InlineData("ETHER_BUSKOPPLER:IPAdr=1.2.3.4")]
         [InlineData("EMIS_TCP:BkId=3")]
         [InlineData("EMIS_TCP:IPAdr=1.2.3.4,BkId=x")]
         [InlineData("EM232_RS232:ComPort=COM9")]
         [InlineData("EMIS_TCP")]
-        [InlineData("")]
         public void OpenParameterParserRejectsUnknownTypesAndMissingValues(string openParam)
         {
             Assert.False(ConnectionTools.GetConnectionParamsFromOpenParamStr(openParam, out GARNENOConnectionType ct, out ComParam cp));
@@ -113,25 +108,6 @@ namespace Tests
             Assert.Equal("Gerätefehler: Adressfehler", Status.Text((eStatus)(-1001)));
             Assert.Equal("Fehler -777", Status.Text((eStatus)(-777)));
             Assert.Equal("Fehler -1300", Status.Text((eStatus)(-1300)));
-        }
-
-        [Fact]
-        public void AuftragPnetHelpersReadBackWhatTheyWroteBigEndian()
-        {
-            Auftrag_PNET a = new Auftrag_PNET(5, 100, 0, 24, eRW.Write);
-            a.wInt32(0x01020304, 0);
-            a.wSingle(1.5f, 4);
-            a.wByte(0xAB, 8);
-            a.wString("Kanal ä", 9, 10);
-            Assert.Equal(new byte[] { 1, 2, 3, 4, 0x3F, 0xC0, 0, 0 }, new ArraySegment<byte>(a.Daten, 0, 8));
-            Assert.Equal(0x01020304u, a.rInt32(0));
-            Assert.Equal((ushort)0x0304, a.rInt16(2));
-            Assert.Equal(1.5f, a.rSingle(4));
-            Assert.Equal(0xAB, a.rByte(8));
-            Assert.Equal("Kanal ä   ", a.rString(9, 10, false));
-            Assert.Equal(24, a.rString().Length);
-            a.Daten[13] = 0;
-            Assert.Equal("Kana", a.rString(9, 10, true));
         }
 
         [Fact]

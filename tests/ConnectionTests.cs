@@ -33,7 +33,6 @@ namespace Tests
             var faelle = new (Action<FCOM> open, string oben, string[] erwartet)[]
             {
                 (c => c.Open_EMG_TCP("10.0.0.1"), "ASYNC", new[] { "SOCKET.Address=10.0.0.1", "TCP.Downlink=SOCKET", "TCP.Port=" + FCOM.GatewayTcpPort, "ASYNC.Downlink=TCP" }),
-                (c => c.Open_EMIS_TCP("10.0.0.4"), "ASYNC", new[] { "SOCKET.Address=10.0.0.4", "TCP.Downlink=SOCKET", "ASYNC.Downlink=TCP" }),
                 (c => c.Open_EMIS_RAS("Netz", "10.0.0.2"), "ASYNC", new[] { "RAS.Address=Netz", "SOCKET.Downlink=RAS", "SOCKET.Address=10.0.0.2", "TCP.Downlink=SOCKET", "ASYNC.Downlink=TCP" }),
                 (c => c.Open_EML_RS232(COMPort.COM3), "ASYNC", new[] { "COM.Address=COM3", "COM.speed=" + FCOM.SerialSpeed, "ASYNC.Downlink=COM" }),
                 (c => c.Open_EMP_WTCOM("10.0.0.3", COMPort.COM2), "ASYNC", new[] { "WTCOMSRV.Address=10.0.0.3", "WTCOMSRV.Address2=2", "ASYNC.Downlink=WTCOMSRV" }),

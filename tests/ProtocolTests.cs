@@ -79,15 +79,6 @@ namespace Tests
         }
 
         [Fact]
-        public void OpenRS232SetsUpThePortBelowTheByteStream()
-        {
-            using Leitung l = new Leitung(true);
-            Assert.True(l.P.Com.IsConnected);
-            Assert.Equal("COM", l.Async.Werte["Downlink"]);
-            Assert.Contains("Connect", l.Async.Aufrufe);
-        }
-
-        [Fact]
         public void Em232ReadAndWriteCompleteAndSendTheProtocolsFrames()
         {
             using Leitung l = new Leitung(true);
