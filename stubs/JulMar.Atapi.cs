@@ -8,20 +8,19 @@ namespace JulMar.Atapi
     [Flags]
     public enum MediaModes
     {
-        None = 0,
         DataModem = 0x10,
     }
 
     public class LineCapabilities
     {
-        public MediaModes MediaModes { get; set; }
+        public MediaModes MediaModes { get; }
     }
 
     public class TapiLine
     {
-        public string Name { get; set; }
+        public string Name { get; }
 
-        public LineCapabilities Capabilities { get; set; }
+        public LineCapabilities Capabilities { get; }
     }
 
     public class TapiManager
@@ -31,7 +30,7 @@ namespace JulMar.Atapi
             Lines = new TapiLine[0];
         }
 
-        public TapiLine[] Lines { get; private set; }
+        public TapiLine[] Lines { get; }
 
         /// <summary>
         /// False: there is no telephony service here.
