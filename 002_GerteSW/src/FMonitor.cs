@@ -110,9 +110,9 @@ namespace Geräte_SW
 
 		private void SaveFormPosition()
 		{
-			// When maximized, RestoreBounds holds the normal size, so the next start does not open
-			// with the maximized size as normal bounds.
-			if (this.WindowState == FormWindowState.Maximized)
+			// When maximized or minimized, RestoreBounds holds the normal bounds, so the next start
+			// does not open with the maximized or minimized bounds as normal bounds.
+			if ((this.WindowState == FormWindowState.Maximized) || (this.WindowState == FormWindowState.Minimized))
 			{
 				Properties.Settings.Default.MonitorTop = this.RestoreBounds.Top;
 				Properties.Settings.Default.MonitorLeft = this.RestoreBounds.Left;
@@ -140,6 +140,7 @@ namespace Geräte_SW
 				if (KAnz[KanalNr0] != null)
 				{
 					KAnz[KanalNr0].Dispose();
+					KAnz[KanalNr0] = null;
 				}
 				if (Konf.EMAMAllKanalData[KanalNr0].Aktiv == true)
 				{
