@@ -234,12 +234,13 @@ namespace Geräte_SW
 
 			Res = eStatus.cX0000_NichtDefiniert;
 
+            byte minBusAdr = PNETGeraete.cMinBusAdr;
             byte maxBusAdr;
 
-            // With a direct connection maxBusAdr is 0, which is below cMinBusAdr (9), so the loop
-            // body never runs and the returned list is empty.
+            // With a direct connection only bus address 0 is queried.
             if (this.CON.AktConnectionIsDirectConnectionToDevice)
             {
+                minBusAdr = 0;
                 maxBusAdr = 0; // direkt am Gerät angeschlossen, keine Busadresse am Bus
             }
             else
@@ -248,7 +249,7 @@ namespace Geräte_SW
             }
 
             // The upper end is 124, so the byte counter cannot wrap around.
-            for (byte BusAdr = PNETGeraete.cMinBusAdr; BusAdr <= maxBusAdr; BusAdr++)
+            for (byte BusAdr = minBusAdr; BusAdr <= maxBusAdr; BusAdr++)
 			{
 				if (NewBusAdr != null)
 				{
