@@ -182,8 +182,8 @@ public class fGeräteSW : System.Windows.Forms.Form {
 	}
 	
 	private void SaveFormPosition() {
-		// When maximized, RestoreBounds is stored so the next start opens at normal size.
-		if (WindowState == FormWindowState.Maximized) {
+		// When maximized or minimized, RestoreBounds is stored so the next start opens at normal size.
+		if (WindowState == FormWindowState.Maximized || WindowState == FormWindowState.Minimized) {
 			Properties.Settings.Default.MainWinTop		= RestoreBounds.Top;
 			Properties.Settings.Default.MainWinLeft		= RestoreBounds.Left;
 			Properties.Settings.Default.MainwinWidth	= RestoreBounds.Width;
@@ -812,6 +812,8 @@ public class fGeräteSW : System.Windows.Forms.Form {
 					//Gerät existent?
 					// + Seriennummer in XML muss mit Seriennummer übereinstimmen
 					if (gi != null && gi.SerNr == Param.Configfile_SerNo) {
+						if (!SelectBusadr(BusAdr))
+							AktGeräteInfo.CopyFrom(gi);
 						eStatus	status		= WriteKonfigToEMAM();
 						//Schreibfehler?
 						if (status < 0) {
@@ -819,6 +821,10 @@ public class fGeräteSW : System.Windows.Forms.Form {
 							ResultFile.Status	= -1;
 						}
 						else				ResultFile.ErrorList.Add(String.Format(Properties.Resources.LogTextKonfigSchreibenErfolgreich, Param.Configfile_Name));
+					}
+					else {
+						ResultFile.ErrorList.Add(String.Format(Properties.Resources.LogTextKonfigSchreibenFehler, Properties.Settings.Default.DefaultGerätename, BusAdr));
+						ResultFile.Status	= -1;
 					}
 				}
 				else {
