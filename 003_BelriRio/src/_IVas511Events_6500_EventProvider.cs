@@ -895,6 +895,35 @@ namespace BelriRio
 
             public void Dispose()
             {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int intCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < intCount; i += 1)
+                        {
+                            _IVas511Events_6500_SinkHelper _IVas511Events_6500_SinkHelper = (_IVas511Events_6500_SinkHelper)m_aEventSinkHelpers[i];
+                            try
+                            {
+                                m_ConnectionPoint.Unadvise(_IVas511Events_6500_SinkHelper.m_dwCookie);
+                            }
+                            catch (System.Exception)
+                            {
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                    System.Threading.Monitor.Exit(this);
+                }
                 System.GC.SuppressFinalize(this);
             }
 
