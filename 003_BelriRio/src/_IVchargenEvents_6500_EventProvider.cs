@@ -674,10 +674,26 @@ namespace BelriRio {
         }
         
         /// <summary>
-        /// Only finalization is suppressed here. Subscriptions stay advised until each handler is
-        /// removed.
+        /// Every remaining subscription is unadvised, the connection point is released and
+        /// finalization is suppressed.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int l = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < l); i = (i + 1)) {
+                        _IVchargenEvents_6500_SinkHelper helper = ((_IVchargenEvents_6500_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    m_aEventSinkHelpers = null;
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
