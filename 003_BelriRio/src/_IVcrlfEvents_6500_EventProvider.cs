@@ -439,11 +439,27 @@ namespace BelriRio {
     }
       
     /// <summary>
-    /// Only suppresses finalization. Each subscription ends through its remove method, which is
-    /// also what releases the connection point.
+    /// Unadvises every sink still attached and releases the connection point, then suppresses
+    /// finalization.
     /// </summary>
     public void Dispose()
     {
+      Monitor.Enter(this);
+      try
+      {
+        if (m_ConnectionPoint != null)
+        {
+          foreach (_IVcrlfEvents_6500_SinkHelper sinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
+      finally
+      {
+        Monitor.Exit(this);
+      }
       GC.SuppressFinalize(this);
     }
   }
