@@ -324,10 +324,30 @@ namespace BelriRio {
     }
       
     /// <summary>
-    /// Only suppresses finalization. Subscriptions end through the remove methods.
+    /// Unadvises all remaining sink helpers, releases the connection point and suppresses finalization.
     /// </summary>
     public void Dispose()
     {
+      Monitor.Enter(this);
+      try
+      {
+        if (m_ConnectionPoint != null)
+        {
+          int cnt = m_aEventSinkHelpers.Count;
+          for (int i = 0; i < cnt; i++)
+          {
+            _IVucpEvents_6500_SinkHelper sinkHelper = (_IVucpEvents_6500_SinkHelper)m_aEventSinkHelpers[i];
+            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+          }
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
+      finally
+      {
+        Monitor.Exit(this);
+      }
       GC.SuppressFinalize(this);
     }
   }
