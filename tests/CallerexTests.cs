@@ -17,7 +17,7 @@ namespace Tests
                 Resultfile saved = new Resultfile();
                 saved.Status = -9;
                 saved.MaxWiederholungen = 3;
-                saved.ErrorList.AddRange(new[] { "Konfiguration geladen", "Verbindung fehlgeschlagen" });
+                saved.ErrorList.AddRange(new[] { "Konfiguration geladen", "Verbindung fehlgeschlagen", "Fehler beim Schreiben in das Gerät" });
                 saved.RückgabeParams = new[] { "A=1", "B=2" };
                 Assert.Null(saved.Save(file));
 

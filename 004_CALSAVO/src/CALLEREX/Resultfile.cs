@@ -46,9 +46,8 @@ namespace CALLEREX
             string[] strArray;
             try
             {
-                // Read with code page 1252; Save writes with the default UTF-8 encoding, so
-                // non-ASCII text may not round-trip.
-                strArray = File.ReadAllLines(Filename, Encoding.GetEncoding(0x4e4));
+                // Read with UTF-8, the default encoding Save writes with.
+                strArray = File.ReadAllLines(Filename, Encoding.UTF8);
             }
             catch (Exception exception)
             {
