@@ -137,16 +137,15 @@ namespace CALLEREX
                 return string.Empty;
             }
             string s = S.Substring(PosStart);
-            int num = 0;
+            int num = -1;
             int length = 0;
             int num3 = 0;
             if (KeywordBegin != string.Empty)
             {
                 num = getPosKW(KeywordBegin, s, IgnoreKeywordInAZ);
             }
-            // A match at index 0 is treated as not found, because the test is num > 0; an empty
-            // KeywordBegin also leaves num at 0 and gives KeyNotFound.
-            if (num > 0)
+            // An empty KeywordBegin leaves num at -1 and gives KeyNotFound.
+            if (num > -1)
             {
                 // Moves num to the last character of the keyword, so the Remove below drops the
                 // keyword itself. Example: keyword "IP=" found at 4 gives num 6, removing 7
@@ -161,14 +160,12 @@ namespace CALLEREX
                     foreach (string str3 in strArray)
                     {
                         num3 = getPosKW(str3, s, IgnoreKeywordInAZ);
-                        // End keywords found at index 0 are ignored for the same reason, so an
-                        // empty value directly followed by an end keyword runs on to the next
-                        // match or the end.
-                        if (num3 > 0)
+                        // An end keyword found at index 0 gives an empty value.
+                        if (num3 > -1)
                         {
                             flag = true;
                         }
-                        if ((num3 > 0) && (num3 < length))
+                        if ((num3 > -1) && (num3 < length))
                         {
                             length = num3;
                         }
