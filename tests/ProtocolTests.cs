@@ -115,6 +115,13 @@ namespace Tests
             l.Antworten();
             Assert.Equal((eStatus)(-1031), b.Status);
 
+            // An error reply to a read carries no data, so it is five bytes long.
+            l.Geraet = f => Em232Antwort(f, 5);
+            Auftrag_PNET lesen = new Auftrag_PNET(5, 1, 0, 2, eRW.Read);
+            l.P.Send(lesen);
+            l.Antworten();
+            Assert.Equal((eStatus)(-1005), lesen.Status);
+
             l.Geraet = f => { byte[] r = Em232Antwort(f, 0, 1, 2); r[4] ^= 0xFF; return r; };
             Auftrag_PNET c = new Auftrag_PNET(5, 1, 0, 2, eRW.Read);
             l.P.Send(c);

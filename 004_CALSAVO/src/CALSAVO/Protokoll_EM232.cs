@@ -150,6 +150,8 @@ public class Protokoll_EM232 : Protokoll
         // Expected reply: 4 header bytes, the data, and a checksum byte; reading 10 bytes needs
         // 15.
         byte ByteAnzahl = (byte)(4 + AP.AnzahlToReadWrite + 1);
+        // A reply carrying count 0 (e.g. an error reply) has no data bytes and is only 5 bytes long.
+        if (Rdata.Count >= 4 && Rdata[3] == 0) ByteAnzahl = 5;
         if (Rdata.Count < ByteAnzahl) return; // Noch nicht alle Daten erhalten, neuen Aufruf abwarten
 
         Array.Resize(ref AP.Daten, 0);
