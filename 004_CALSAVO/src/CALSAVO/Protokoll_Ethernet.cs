@@ -680,16 +680,18 @@ namespace CALSAVO
 
 		private void PLMASTER_Receive(Auftrag_PLMASTER AP)
 		{
-			// Replies to ReadWithOffset and WriteWithOffset fall to default and never complete,
-			// even though the Prepare step sends them.
+			// Replies to ReadWithOffset and WriteWithOffset share the plain read and write
+			// handling.
 			switch(AP.RW)
 			{
 				case eRW.Read:
+				case eRW.ReadWithOffset:
 				{
 					PLMASTER_ReceiveRead(AP);
 					break;
 				}
 				case eRW.Write:
+				case eRW.WriteWithOffset:
 				{
 					PLMASTER_ReceiveWrite(AP);
 					break;
