@@ -467,11 +467,29 @@ namespace BelriRio
         }
 
         /// <summary>
-        /// Only suppresses finalization. It does not unadvise any sink or release the connection
-        /// point, so handlers stay attached until they are removed.
+        /// Unadvises every sink still attached and releases the connection point, then suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IVdpEvents_6500_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 

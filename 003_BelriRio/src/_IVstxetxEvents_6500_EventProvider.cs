@@ -469,9 +469,24 @@ namespace BelriRio
         // </summary>
         public void Dispose()
         {
-           // Disposing does not unadvise anything. Registered sinks stay connected until their
-           // remove methods run.
-           GC.SuppressFinalize(this);
+            // Every sink still advised is unadvised and the connection point is released.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IVstxetxEvents_6500_SinkHelper oSink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+            GC.SuppressFinalize(this);
         }
         
     }
