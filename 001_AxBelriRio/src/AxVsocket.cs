@@ -359,22 +359,22 @@ namespace AxBelriRio {
     }
     
     // Delegates to handle events from the control
-    // Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVsocketEvents_6500_OnRemoteipEventHandler(object sender, _IVsocketEvents_6500_OnRemoteipEvent e);
 #endif
     
-    // Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVsocketEvents_6500_OnLocalipEventHandler(object sender, _IVsocketEvents_6500_OnLocalipEvent e);
 #endif
     
-    // Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVsocketEvents_6500_OnRemotenameEventHandler(object sender, _IVsocketEvents_6500_OnRemotenameEvent e);
 #endif
     
-    // Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVsocketEvents_6500_OnLocalnameEventHandler(object sender, _IVsocketEvents_6500_OnLocalnameEvent e);
 #endif

@@ -90,7 +90,7 @@ namespace AxBelriRio {
     /// <summary>
     /// Represents the method that will handle the <c> onError</c> event.
     /// </summary>
-    // Also declared in AxInterop.BelriRio.27.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.telnet-zmodem.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVv120Events_6500_OnErrorEventHandler(object sender, _IVv120Events_6500_OnErrorEvent e);
 #endif
@@ -98,7 +98,7 @@ namespace AxBelriRio {
     /// <summary>
     /// Represents the method that will handle the <c> onDataReceived</c> event.
     /// </summary>
-    // Also declared in AxInterop.BelriRio.27.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.telnet-zmodem.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVv120Events_6500_OnDataReceivedEventHandler(object sender, _IVv120Events_6500_OnDataReceivedEvent e);
 #endif
@@ -106,7 +106,7 @@ namespace AxBelriRio {
     /// <summary>
     /// Represents the method that will handle the <c> onFilePutFail</c> event.
     /// </summary>
-    // Also declared in AxInterop.BelriRio.27.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.telnet-zmodem.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVv120Events_6500_OnFilePutFailEventHandler(object sender, _IVv120Events_6500_OnFilePutFailEvent e);
 #endif
@@ -114,7 +114,7 @@ namespace AxBelriRio {
     /// <summary>
     /// Represents the method that will handle the <c> onFileReadFail</c> event.
     /// </summary>
-    // Also declared in AxInterop.BelriRio.27.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.telnet-zmodem.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVv120Events_6500_OnFileReadFailEventHandler(object sender, _IVv120Events_6500_OnFileReadFailEvent e);
 #endif
@@ -122,7 +122,7 @@ namespace AxBelriRio {
     /// <summary>
     /// Represents the method that will handle the <c> onLineReceived</c> event.
     /// </summary>
-    // Also declared in AxInterop.BelriRio.27.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.telnet-zmodem.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVv120Events_6500_OnLineReceivedEventHandler(object sender, _IVv120Events_6500_OnLineReceivedEvent e);
 #endif
@@ -130,7 +130,7 @@ namespace AxBelriRio {
     /// <summary>
     /// Represents the method that will handle the <c> onAuthUser</c> event.
     /// </summary>
-    // Also declared in AxInterop.BelriRio.27.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.telnet-zmodem.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVv120Events_6500_OnAuthUserEventHandler(object sender, _IVv120Events_6500_OnAuthUserEvent e);
 #endif
@@ -138,7 +138,7 @@ namespace AxBelriRio {
     /// <summary>
     /// Represents the method that will handle the <c> onAuthPasswd</c> event.
     /// </summary>
-    // Also declared in AxInterop.BelriRio.27.cs, which keeps the one copy that is built.
+    // Also declared in EventHandlers.telnet-zmodem.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
     public delegate void _IVv120Events_6500_OnAuthPasswdEventHandler(object sender, _IVv120Events_6500_OnAuthPasswdEvent e);
 #endif

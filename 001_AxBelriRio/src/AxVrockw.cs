@@ -697,7 +697,7 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnError event
 	/// </summary>
-	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+	// Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnErrorEventHandler(object sender, _IVrockwEvents_6500_OnErrorEvent e);
 #endif
@@ -729,7 +729,7 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnDataReceived event
 	/// </summary>
-	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+	// Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnDataReceivedEventHandler(object sender, _IVrockwEvents_6500_OnDataReceivedEvent e);
 #endif
@@ -759,7 +759,7 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnFilePutFail event
 	/// </summary>
-	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+	// Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnFilePutFailEventHandler(object sender, _IVrockwEvents_6500_OnFilePutFailEvent e);
 #endif
@@ -789,7 +789,7 @@ public class AxVrockw : AxHost
 	/// <summary>
 	/// Delegate for OnFileReadFail event
 	/// </summary>
-	// Also declared in AxInterop.BelriRio.26.cs, which keeps the one copy that is built.
+	// Also declared in EventHandlers.BYTESTREAM-telnet.cs, which keeps the one copy that is built.
 #if DUPLICATE_DELEGATES
 	public delegate void _IVrockwEvents_6500_OnFileReadFailEventHandler(object sender, _IVrockwEvents_6500_OnFileReadFailEvent e);
 #endif
