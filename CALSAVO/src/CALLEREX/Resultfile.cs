@@ -43,11 +43,11 @@ namespace CALLEREX
 
         public Exception Load(string Filename)
         {
-            string[] strArray;
+            string[] lines;
             try
             {
                 // Read with UTF-8, the default encoding Save writes with.
-                strArray = File.ReadAllLines(Filename, Encoding.UTF8);
+                lines = File.ReadAllLines(Filename, Encoding.UTF8);
             }
             catch (Exception exception)
             {
@@ -55,36 +55,36 @@ namespace CALLEREX
             }
             // Line 0 is read outside the try, so an empty file throws IndexOutOfRange to the
             // caller instead of being returned.
-            this.ProgrammName = strArray[0].Trim();
+            this.ProgrammName = lines[0].Trim();
             try
             {
                 // Times are parsed with German culture to match the format Save writes; a file
                 // from another writer must use the same format.
-                this.ZeitStartUTC = DateTime.Parse(strArray[1], new CultureInfo("de-DE", true));
-                this.ZeitEndeUTC = DateTime.Parse(strArray[2], new CultureInfo("de-DE", true));
-                this.Status = int.Parse(strArray[3]);
-                this.MaxWiederholungen = int.Parse(strArray[4]);
-                this.Logfilename = strArray[5].Trim();
+                this.ZeitStartUTC = DateTime.Parse(lines[1], new CultureInfo("de-DE", true));
+                this.ZeitEndeUTC = DateTime.Parse(lines[2], new CultureInfo("de-DE", true));
+                this.Status = int.Parse(lines[3]);
+                this.MaxWiederholungen = int.Parse(lines[4]);
+                this.Logfilename = lines[5].Trim();
                 this.ErrorList.Clear();
                 // Error lines are joined with ":CRLF:" on one line; empty entries are dropped, so
                 // an empty error line gives an empty list.
-                this.ErrorList.AddRange(strArray[6].Split(new string[] { ":CRLF:" }, StringSplitOptions.RemoveEmptyEntries));
-                this.ProcessID = int.Parse(strArray[7]);
+                this.ErrorList.AddRange(lines[6].Split(new string[] { ":CRLF:" }, StringSplitOptions.RemoveEmptyEntries));
+                this.ProcessID = int.Parse(lines[7]);
                 // Lines after the eighth are return parameters; without them RückgabeParams keeps
                 // its previous value.
-                if (strArray.Length > 8)
+                if (lines.Length > 8)
                 {
-                    List<string> list = new List<string>();
-                    for (int i = 8; i < strArray.Length; i++)
+                    List<string> parameters = new List<string>();
+                    for (int i = 8; i < lines.Length; i++)
                     {
-                        list.Add(strArray[i]);
+                        parameters.Add(lines[i]);
                     }
-                    this.RückgabeParams = list.ToArray();
+                    this.RückgabeParams = parameters.ToArray();
                 }
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                return exception2;
+                return exception;
             }
             return null;
         }
@@ -96,36 +96,36 @@ namespace CALLEREX
             {
                 Filename = Path.Combine(swtools.GetUserDirForThisApplication(), Path.GetFileNameWithoutExtension(this.ProgrammName) + ".ERG");
             }
-            List<string> list = new List<string>();
-            list.Add(this.ProgrammName);
-            list.Add(this.ZeitStartUTC.ToString(new CultureInfo("de-DE", true)));
-            list.Add(this.ZeitEndeUTC.ToString(new CultureInfo("de-DE", true)));
-            list.Add(this.Status.ToString());
-            list.Add(this.MaxWiederholungen.ToString());
-            list.Add(this.Logfilename);
-            string str = string.Empty;
+            List<string> lines = new List<string>();
+            lines.Add(this.ProgrammName);
+            lines.Add(this.ZeitStartUTC.ToString(new CultureInfo("de-DE", true)));
+            lines.Add(this.ZeitEndeUTC.ToString(new CultureInfo("de-DE", true)));
+            lines.Add(this.Status.ToString());
+            lines.Add(this.MaxWiederholungen.ToString());
+            lines.Add(this.Logfilename);
+            string errorLine = string.Empty;
             for (int i = 0; i < this.ErrorList.Count; i++)
             {
-                str = str + this.ErrorList[i];
+                errorLine = errorLine + this.ErrorList[i];
                 if (i < (this.ErrorList.Count - 1))
                 {
-                    str = str + ":CRLF:";
+                    errorLine = errorLine + ":CRLF:";
                 }
             }
             // The error line is always written, even when empty, so the line positions stay fixed
             // for Load.
-            list.Add(str);
-            list.Add(this.ProcessID.ToString());
+            lines.Add(errorLine);
+            lines.Add(this.ProcessID.ToString());
             if (this.RückgabeParams != null)
             {
-                foreach (string str2 in this.RückgabeParams)
+                foreach (string parameter in this.RückgabeParams)
                 {
-                    list.Add(str2);
+                    lines.Add(parameter);
                 }
             }
             try
             {
-                File.WriteAllLines(Filename, list.ToArray());
+                File.WriteAllLines(Filename, lines.ToArray());
             }
             catch (Exception exception)
             {

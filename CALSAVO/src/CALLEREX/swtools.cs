@@ -85,21 +85,21 @@ namespace CALLEREX
         /// </summary>
         public static bool IsInAZ(string S, int TrennerPos, char AZChar)
         {
-            bool flag = false;
-            bool flag2 = false;
+            bool inQuotes = false;
+            bool inQuotesAtPos = false;
             for (int i = 0; i < S.Length; i++)
             {
                 if (S[i] == AZChar)
                 {
-                    flag = !flag;
+                    inQuotes = !inQuotes;
                 }
                 if (i == TrennerPos)
                 {
-                    flag2 = flag;
+                    inQuotesAtPos = inQuotes;
                     break;
                 }
             }
-            return flag2;
+            return inQuotesAtPos;
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace CALLEREX
             {
                 do
                 {
-                    startIndex = s.IndexOf(KW, (int) (startIndex + 1));
+                    startIndex = s.IndexOf(KW, startIndex + 1);
                 }
                 while ((startIndex > -1) && IsInAZ(s, startIndex, '"'));
             }
@@ -130,67 +130,67 @@ namespace CALLEREX
         /// </summary>
         public static string GetEintrag(string S, int PosStart, string KeywordBegin, string KeywordEnd, bool IgnoreKeywordInAZ)
         {
-            string str;
+            string value;
             // PosStart equal to the length still passes and yields an empty search string.
             if (PosStart > S.Length)
             {
                 return string.Empty;
             }
             string s = S.Substring(PosStart);
-            int num = -1;
-            int length = 0;
-            int num3 = 0;
+            int posBegin = -1;
+            int valueLength = 0;
+            int posEnd = 0;
             if (KeywordBegin != string.Empty)
             {
-                num = getPosKW(KeywordBegin, s, IgnoreKeywordInAZ);
+                posBegin = getPosKW(KeywordBegin, s, IgnoreKeywordInAZ);
             }
-            // An empty KeywordBegin leaves num at -1 and gives KeyNotFound.
-            if (num > -1)
+            // An empty KeywordBegin leaves posBegin at -1 and gives KeyNotFound.
+            if (posBegin > -1)
             {
-                // Moves num to the last character of the keyword, so the Remove below drops the
-                // keyword itself. Example: keyword "IP=" found at 4 gives num 6, removing 7
+                // Moves posBegin to the last character of the keyword, so the Remove below drops the
+                // keyword itself. Example: keyword "IP=" found at 4 gives posBegin 6, removing 7
                 // characters.
-                num += KeywordBegin.Length - 1;
-                s = s.Remove(0, num + 1);
+                posBegin += KeywordBegin.Length - 1;
+                s = s.Remove(0, posBegin + 1);
                 if (KeywordEnd != string.Empty)
                 {
-                    bool flag = false;
-                    length = s.Length;
-                    string[] strArray = KeywordEnd.Split(new char[] { '|' });
-                    foreach (string str3 in strArray)
+                    bool endFound = false;
+                    valueLength = s.Length;
+                    string[] endKeywords = KeywordEnd.Split(new char[] { '|' });
+                    foreach (string endKeyword in endKeywords)
                     {
-                        num3 = getPosKW(str3, s, IgnoreKeywordInAZ);
+                        posEnd = getPosKW(endKeyword, s, IgnoreKeywordInAZ);
                         // An end keyword found at index 0 gives an empty value.
-                        if (num3 > -1)
+                        if (posEnd > -1)
                         {
-                            flag = true;
+                            endFound = true;
                         }
-                        if ((num3 > -1) && (num3 < length))
+                        if ((posEnd > -1) && (posEnd < valueLength))
                         {
-                            length = num3;
+                            valueLength = posEnd;
                         }
                     }
                     // With no end keyword found the rest of the string is the value.
-                    if (!flag)
+                    if (!endFound)
                     {
-                        length = s.Length;
+                        valueLength = s.Length;
                     }
                 }
                 else
                 {
-                    length = s.Length;
+                    valueLength = s.Length;
                 }
-                if (length < 0)
+                if (valueLength < 0)
                 {
                     return string.Empty;
                 }
-                str = RemoveAZ(s.Substring(0, length), '"');
+                value = RemoveAZ(s.Substring(0, valueLength), '"');
             }
             else
             {
-                str = "KEY NOT FOUND!";
+                value = KeyNotFound;
             }
-            return str;
+            return value;
         }
 
         public static string GetUserDirForThisApplication()
@@ -207,28 +207,28 @@ namespace CALLEREX
         /// </summary>
         public static string MakeValidFilename(string Filename, char ReplaceChar)
         {
-            string[] strArray = Filename.Split(new char[] { '\\' });
+            string[] parts = Filename.Split(new char[] { '\\' });
             // Takes the part after the last backslash and replaces ':' and '/' before GetFileName,
             // so these cannot act as separators there.
-            string path = strArray[strArray.Length - 1];
-            path = path.Replace(':', ReplaceChar);
-            path = path.Replace('/', ReplaceChar);
-            path = Path.GetFileName(path);
+            string name = parts[parts.Length - 1];
+            name = name.Replace(':', ReplaceChar);
+            name = name.Replace('/', ReplaceChar);
+            name = Path.GetFileName(name);
             // The directory comes from the full string with '/' replaced; GetDirectoryName returns
             // null for a bare root, which makes the Replace below throw.
-            string s = Filename.Replace('/', ReplaceChar);
-            s = Path.GetDirectoryName(s);
-            char[] invalidFileNameChars = Path.GetInvalidFileNameChars();
-            foreach (char ch in invalidFileNameChars)
+            string directory = Filename.Replace('/', ReplaceChar);
+            directory = Path.GetDirectoryName(directory);
+            char[] invalidChars = Path.GetInvalidFileNameChars();
+            foreach (char ch in invalidChars)
             {
-                path = path.Replace(ch, ReplaceChar);
+                name = name.Replace(ch, ReplaceChar);
             }
-            invalidFileNameChars = Path.GetInvalidPathChars();
-            foreach (char ch2 in invalidFileNameChars)
+            invalidChars = Path.GetInvalidPathChars();
+            foreach (char ch in invalidChars)
             {
-                s = s.Replace(ch2, ReplaceChar);
+                directory = directory.Replace(ch, ReplaceChar);
             }
-            return Path.Combine(s, path);
+            return Path.Combine(directory, name);
         }
 
         /// <summary>
@@ -238,20 +238,20 @@ namespace CALLEREX
         public static string GetHelpfileName()
         {
             System.Globalization.CultureInfo currentCulture = Application.CurrentCulture;
-            string str3 = currentCulture.ThreeLetterISOLanguageName.ToUpper();
-            string path = Path.GetFileNameWithoutExtension(Application.ExecutablePath);
-            string str2 = Path.GetDirectoryName(Application.ExecutablePath);
-            string str4 = Path.Combine(str2, path) + '_';
-            if (str3 == "DEU")
+            string language = currentCulture.ThreeLetterISOLanguageName.ToUpper();
+            string programName = Path.GetFileNameWithoutExtension(Application.ExecutablePath);
+            string directory = Path.GetDirectoryName(Application.ExecutablePath);
+            string prefix = Path.Combine(directory, programName) + '_';
+            if (language == "DEU")
             {
-                return (str4 + "DEU.CHM");
+                return (prefix + "DEU.CHM");
             }
-            return (str4 + "ENG.CHM");
+            return (prefix + "ENG.CHM");
         }
 
         /// <summary>
         /// Shortens a path for display by cutting its middle and inserting "..". Example: length 20
-        /// and Anzahl 10 gives num2 8, so 4 characters go from each half plus two dots, 14
+        /// and Anzahl 10 gives cut 8, so 4 characters go from each half plus two dots, 14
         /// characters in all.
         /// </summary>
         public static string KürzePfad(string Pfad, int Anzahl)
@@ -260,20 +260,20 @@ namespace CALLEREX
             {
                 return Pfad;
             }
-            int index = Pfad.Length / 2;
-            string str = Pfad.Substring(0, index);
-            string str2 = Pfad.Substring(index);
-            // The two dots are counted in num2; an odd num2 drops one fewer character, so the
+            int half = Pfad.Length / 2;
+            string firstHalf = Pfad.Substring(0, half);
+            string secondHalf = Pfad.Substring(half);
+            // The two dots are counted in cut; an odd cut drops one fewer character, so the
             // result can exceed Anzahl by one.
-            int num2 = (Pfad.Length - Anzahl) - 2;
-            string str3 = str.Substring(0, str.Length - (num2 / 2)) + ".." + str2.Substring(num2 / 2);
-            // For an Anzahl near the length, num2 can be negative or zero and the result no
+            int cut = (Pfad.Length - Anzahl) - 2;
+            string shortened = firstHalf.Substring(0, firstHalf.Length - (cut / 2)) + ".." + secondHalf.Substring(cut / 2);
+            // For an Anzahl near the length, cut can be negative or zero and the result no
             // shorter; the original is then kept.
-            if (str3.Length >= Pfad.Length)
+            if (shortened.Length >= Pfad.Length)
             {
                 return Pfad;
             }
-            return str3;
+            return shortened;
         }
     }
 }
