@@ -119,10 +119,10 @@ namespace AlriRex
                     eStatus stat = Conn.DoAuftrag(a);
                     // a.Daten enthält den Datenblock;
                     // Anzahl_Einträge ist Länge des Datenblocks / Länge eines Datensatzes (63 Bytes)
-                    int num = a.Daten.Length / 63;
+                    int anzahlEinträge = a.Daten.Length / 63;
                     if (stat == eStatus.ServiceComplete)
                     {
-                        for (ushort i = 0; i < num; i++)
+                        for (ushort i = 0; i < anzahlEinträge; i++)
                         {
                             // Offsets are ushort, so this layout stays in range for up to 1040
                             // records (1039 * 63 + 63 = 65520).

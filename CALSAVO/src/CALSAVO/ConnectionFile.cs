@@ -25,18 +25,18 @@ namespace CALSAVO
         {
             try
             {
-                string[] strArray = File.ReadAllLines(Filename);
+                string[] lines = File.ReadAllLines(Filename);
                 // The section header must be the exact first line; leading blanks or a byte-order
                 // mark lead to the single-line test.
-                if (strArray[0] == "[EMKOM-CONFIGURATION]")
+                if (lines[0] == "[EMKOM-CONFIGURATION]")
                 {
                     return GetOpenParamFromInifile(Filename);
                 }
                 // A single-line file is recognised only by shape: starts with "EM" and contains
                 // '_', ':' and '='. Only the first line is returned.
-                if (strArray[0].StartsWith("EM") && (strArray[0].Contains("_") && (strArray[0].Contains(":") && strArray[0].Contains("="))))
+                if (lines[0].StartsWith("EM") && (lines[0].Contains("_") && (lines[0].Contains(":") && lines[0].Contains("="))))
                 {
-                    return strArray[0];
+                    return lines[0];
                 }
                 return string.Empty;
             }
@@ -52,17 +52,16 @@ namespace CALSAVO
         /// </summary>
         public static bool Save(string Filename, string OpenParamStr, ConFileFormat Format)
         {
-            bool flag;
             if (Format == ConFileFormat.Inifile)
             {
-                string[] strArray = GetInifileFromOpenParam(OpenParamStr);
-                if (strArray == null)
+                string[] iniLines = GetInifileFromOpenParam(OpenParamStr);
+                if (iniLines == null)
                 {
                     return false;
                 }
                 try
                 {
-                    File.WriteAllLines(Filename, strArray);
+                    File.WriteAllLines(Filename, iniLines);
                     return true;
                 }
                 catch (Exception)
@@ -73,13 +72,12 @@ namespace CALSAVO
             try
             {
                 File.WriteAllText(Filename, OpenParamStr);
-                flag = true;
+                return true;
             }
             catch (Exception)
             {
-                flag = false;
+                return false;
             }
-            return flag;
         }
 
         /// <summary>
@@ -92,15 +90,15 @@ namespace CALSAVO
             GARNENOConnectionType typ = GARNENOConnectionType.NONE;
             IniFile file = new IniFile(Filename);
             string device = file.ReadValue("EMKOM-CONFIGURATION", "Devicetype");
-            string str6 = file.ReadValue("EMKOM-CONFIGURATION", "Connectiontype");
+            string connectionType = file.ReadValue("EMKOM-CONFIGURATION", "Connectiontype");
             if (device == "EMIS")
             {
-                if (str6 == "ETHER")
+                if (connectionType == "ETHER")
                 {
                     typ = GARNENOConnectionType.EMIS_TCP;
                     comPar.IPAdr = file.ReadValue("EMKOM-CONFIGURATION", "ETHER_IP_Adresse");
                 }
-                else if (str6 == "RAS")
+                else if (connectionType == "RAS")
                 {
                     typ = GARNENOConnectionType.EMIS_RAS;
                     comPar.ConnectionName = file.ReadValue("EMKOM-CONFIGURATION", "RAS_Connectionname");
@@ -113,7 +111,7 @@ namespace CALSAVO
             }
             else if (device == "EMISBK")
             {
-                if (str6 == "ETHER")
+                if (connectionType == "ETHER")
                 {
                     typ = GARNENOConnectionType.EMIS_TCP;
                     comPar.IPAdr = file.ReadValue("EMKOM-CONFIGURATION", "ETHER_IP_Adresse");
@@ -129,15 +127,15 @@ namespace CALSAVO
                         comPar.BkId = 0;
                     }
                 }
-                else if (str6 == "RAS")
+                else if (connectionType == "RAS")
                 {
                     typ = GARNENOConnectionType.EMIS_RAS;
                     comPar.ConnectionName = file.ReadValue("EMKOM-CONFIGURATION", "RAS_Connectionname");
                     comPar.IPAdr = file.ReadValue("EMKOM-CONFIGURATION", "RAS_IP_Adresse");
-                    string str2 = file.ReadValue("EMKOM-CONFIGURATION", "EMISIP_CouplerId");
+                    string couplerId = file.ReadValue("EMKOM-CONFIGURATION", "EMISIP_CouplerId");
                     try
                     {
-                        comPar.BkId = Convert.ToSByte(str2);
+                        comPar.BkId = Convert.ToSByte(couplerId);
                     }
                     catch (Exception)
                     {
@@ -151,7 +149,7 @@ namespace CALSAVO
             }
             else if (device == "EMGPN")
             {
-                if (str6 == "ETHER")
+                if (connectionType == "ETHER")
                 {
                     typ = GARNENOConnectionType.EMG_TCP;
                     comPar.IPAdr = file.ReadValue("EMKOM-CONFIGURATION", "ETHER_IP_Adresse");
@@ -163,7 +161,7 @@ namespace CALSAVO
             }
             else if (device == "EM232")
             {
-                if (str6 == "RS232")
+                if (connectionType == "RS232")
                 {
                     typ = GARNENOConnectionType.EM232_RS232;
                     try
@@ -177,13 +175,13 @@ namespace CALSAVO
                         typ = GARNENOConnectionType.NONE;
                     }
                 }
-                else if (str6 == "TAPI")
+                else if (connectionType == "TAPI")
                 {
                     typ = GARNENOConnectionType.EM232_MODEM;
                     comPar.ModemName = file.ReadValue("EMKOM-CONFIGURATION", "TAPI_Modem");
                     comPar.TelNr = file.ReadValue("EMKOM-CONFIGURATION", "TAPI_TelephoneNo");
                 }
-                else if (str6 == "COMSERVER")
+                else if (connectionType == "COMSERVER")
                 {
                     typ = GARNENOConnectionType.EM232_WTCOMSRV;
                     try
@@ -203,7 +201,7 @@ namespace CALSAVO
             }
             else if (device == "EMP")
             {
-                if (str6 == "RS232")
+                if (connectionType == "RS232")
                 {
                     typ = GARNENOConnectionType.EMP_RS232;
                     try
@@ -215,13 +213,13 @@ namespace CALSAVO
                         typ = GARNENOConnectionType.NONE;
                     }
                 }
-                else if (str6 == "TAPI")
+                else if (connectionType == "TAPI")
                 {
                     typ = GARNENOConnectionType.EMP_MODEM;
                     comPar.ModemName = file.ReadValue("EMKOM-CONFIGURATION", "TAPI_Modem");
                     comPar.TelNr = file.ReadValue("EMKOM-CONFIGURATION", "TAPI_TelephoneNo");
                 }
-                else if (str6 == "COMSERVER")
+                else if (connectionType == "COMSERVER")
                 {
                     typ = GARNENOConnectionType.EMP_WTCOMSRV;
                     try
@@ -241,7 +239,7 @@ namespace CALSAVO
             }
             else if (device == "EML")
             {
-                if (str6 == "RS232")
+                if (connectionType == "RS232")
                 {
                     typ = GARNENOConnectionType.EML_RS232;
                     try
@@ -253,13 +251,13 @@ namespace CALSAVO
                         typ = GARNENOConnectionType.NONE;
                     }
                 }
-                else if (str6 == "TAPI")
+                else if (connectionType == "TAPI")
                 {
                     typ = GARNENOConnectionType.EML_MODEM;
                     comPar.ModemName = file.ReadValue("EMKOM-CONFIGURATION", "TAPI_Modem");
                     comPar.TelNr = file.ReadValue("EMKOM-CONFIGURATION", "TAPI_TelephoneNo");
                 }
-                else if (str6 == "COMSERVER")
+                else if (connectionType == "COMSERVER")
                 {
                     typ = GARNENOConnectionType.EML_WTCOMSRV;
                     try
