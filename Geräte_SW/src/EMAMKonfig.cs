@@ -269,7 +269,7 @@ namespace Geräte_SW
             if (eSt != eStatus.OK)
                 return eSt;
 
-            for (byte kan = 1; kan <= 8; kan++)
+            for (byte kan = 1; kan <= EMAMKonfigData.AnzahlKanäle; kan++)
             {
                 eSt = WriteKanaleinstellungen(BusAdr, kan);
                 if (eSt != eStatus.OK)
@@ -476,7 +476,7 @@ namespace Geräte_SW
             if (eSt != eStatus.OK)
                 return eSt;
 
-            for (byte kan = 1; kan <= 8; kan++)
+            for (byte kan = 1; kan <= EMAMKonfigData.AnzahlKanäle; kan++)
             {
                 // The array element is passed by ref so the channel reader fills the stored entry
                 // itself.

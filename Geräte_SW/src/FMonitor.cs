@@ -61,13 +61,13 @@ namespace Geräte_SW
 			this.Konf = Konf;
 			this.PE = PE;
 			this.GI = GI;
-			this.KAnz = new KanalAnzeigeKomponente[8];
-			this.AllKI = new KanalInfo[8];
+			this.KAnz = new KanalAnzeigeKomponente[EMAMKonfigData.AnzahlKanäle];
+			this.AllKI = new KanalInfo[EMAMKonfigData.AnzahlKanäle];
 		}
 
 		public void Stop()
 		{
-			for (int i = 0; i < 8; i++)
+			for (int i = 0; i < EMAMKonfigData.AnzahlKanäle; i++)
 			{
 				if (KAnz[i] != null)
 				{
@@ -79,7 +79,7 @@ namespace Geräte_SW
 
 		public void Start()
 		{
-			for (int i = 0; i < 8; i++)
+			for (int i = 0; i < EMAMKonfigData.AnzahlKanäle; i++)
 			{
 				if (KAnz[i] != null)
 				{
@@ -131,7 +131,7 @@ namespace Geräte_SW
 		{
 			this.Text = string.Format(Properties.Resources.MonitorHeader, GI.Gerätename);
 			int AnzAkt = 0;
-			for (int KanalNr0 = 0; KanalNr0 < 8; KanalNr0++)
+			for (int KanalNr0 = 0; KanalNr0 < EMAMKonfigData.AnzahlKanäle; KanalNr0++)
 			{
 				// AllKI is filled only here; GerätOnline and the report read every entry, so this
 				// must run before the first tick that reaches the device.
@@ -251,7 +251,7 @@ namespace Geräte_SW
 					lIntervall.Text = String.Empty;
 				}
 				
-				for (int KanalNr0 = 0; KanalNr0 < 8; KanalNr0++)
+				for (int KanalNr0 = 0; KanalNr0 < EMAMKonfigData.AnzahlKanäle; KanalNr0++)
 				{
 					if (KAnz[KanalNr0] != null)
 					{
@@ -293,7 +293,7 @@ namespace Geräte_SW
 			}
 			else
 			{
-				for (int KanalNr0 = 0; KanalNr0 < 8; KanalNr0++)
+				for (int KanalNr0 = 0; KanalNr0 < EMAMKonfigData.AnzahlKanäle; KanalNr0++)
 				{
 					if (KAnz[KanalNr0] != null)
 					{

@@ -295,7 +295,7 @@ namespace Geräte_SW
 			if (TypNr == 501) return "EMF 1101-A";
 			if (TypNr == 502) return "EMF 1101-B";
 			if (TypNr == 510) return "EMF 1102";
-            if (TypNr == 550) return Properties.Settings.Default.DefaultGerätename;
+            if (TypNr == PNETEMAM.cGerätetypEMAM) return Properties.Settings.Default.DefaultGerätename;
             if (TypNr == 700) return "EMT 1101";
 			return PNET_Geraete.UnbekannterGeräteTyp;
 		}

@@ -33,7 +33,7 @@ public class fGeräteSW : System.Windows.Forms.Form {
 	private DateTime			AktDateTimeUTC;
 	private KanalInfo 			AktKanalInfo;
 	private int					AktKanal;
-	private Eingangstyp[] 		AktEingangstypGerät			= new Eingangstyp[8];
+	private Eingangstyp[] 		AktEingangstypGerät			= new Eingangstyp[EMAMKonfigData.AnzahlKanäle];
 	private Resultfile			ResultFile;
 	protected Verbindung		Con;
 	private StartParameter 		Param;
@@ -608,7 +608,7 @@ public class fGeräteSW : System.Windows.Forms.Form {
 			
 			//Busadresse wieder selektieren, falls die gleiche Verbindung ausgewählt wird
 			if (AktConnectionFileName != NewFilename)
-					SelectBusadr(9);
+					SelectBusadr(PNETGeraete.cMinBusAdr);
 			else	SelectBusadr(OldBusAdr);
 
 			if (AktOpenParam != OldOpenParam)
@@ -633,7 +633,7 @@ public class fGeräteSW : System.Windows.Forms.Form {
 	private void Set_cbGeräteInfo(string ConnectionFilename) {
 		cbGeräteInfo.Items.Clear();
 		if (!Con.IsDirectConnectionToDevice(ConnectionFilename))
-			cbGeräteInfo.Items.AddRange(PNETGeraete.Init(9, 124).ToArray());
+			cbGeräteInfo.Items.AddRange(PNETGeraete.Init(PNETGeraete.cMinBusAdr, PNETGeraete.cMaxBusAdr).ToArray());
 		else cbGeräteInfo.Items.AddRange(PNETGeraete.Init(0, 0).ToArray());
 	}
 	
@@ -807,7 +807,7 @@ public class fGeräteSW : System.Windows.Forms.Form {
 				if (Con.IsConnected) {
 					ResultFile.ErrorList.Add(String.Format(Properties.Resources.LogTextVerbindungErfolgreichHergestellt, Param.Connection_Name));
 
-					GeräteInfo gi			= PN.GetGeräteInfo(BusAdr, 0x0226, 0x0226, 0);
+					GeräteInfo gi			= PN.GetGeräteInfo(BusAdr, PNETEMAM.cGerätetypEMAM, PNETEMAM.cGerätetypEMAM, 0);
 
 					//Gerät existent?
 					// + Seriennummer in XML muss mit Seriennummer übereinstimmen
@@ -1353,7 +1353,7 @@ public class fGeräteSW : System.Windows.Forms.Form {
 	}
 
 	private void SetAktEingangsTypGerät(EMAMKonfigData KD) {
-		for (int i=0; i < 8; i++) {
+		for (int i=0; i < EMAMKonfigData.AnzahlKanäle; i++) {
 			 AktEingangstypGerät[i]	= KD.EMAMAllKanalData[i].Typ;
 		}
 
@@ -1633,7 +1633,7 @@ public class fGeräteSW : System.Windows.Forms.Form {
 
 
 					Abbruch					= false;//Marker für User-Cancel
-					var Geräteliste			= p.Find(0x0226, 0x0226, 313, out status);
+					var Geräteliste			= p.Find(PNETEMAM.cGerätetypEMAM, PNETEMAM.cGerätetypEMAM, 313, out status);
 
 					if (status < 0) {
 						MessageBox.Show(String.Format(Properties.Resources.MsgFehlerEMAMSuche, Properties.Settings.Default.DefaultGeräteNameShort, CALSAVO.Status.Text(status)), Properties.Resources.MsgHeaderError,
