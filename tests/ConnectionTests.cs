@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using AxBelriRio;
 using CALSAVO;
 using Xunit;
 
@@ -25,6 +28,58 @@ namespace Tests
             Assert.InRange(sw.ElapsedMilliseconds, 9000, 30000);
             Assert.Equal(eStatus.ErrNotConnected, verbindung.DoAuftrag(new Auftrag_PNET(1, 1, 0, 2, eRW.Read)));
             verbindung.Close();
+
+            // Opened again by type, the new attempt is waited for, not the old timeout.
+            verbindung.AV.Open_EM232_RS232(COMPort.COM1);
+            sw.Restart();
+            Assert.False(verbindung.WaitForConnection());
+            Assert.InRange(sw.ElapsedMilliseconds, 4000, 30000);
+            verbindung.Close();
+
+            // With no connection type there is no link to open: the attempt ends at once.
+            Verbindung ohneTyp = new Verbindung();
+            ohneTyp.AV.Open(GARNENOConnectionType.NONE, new ComParam());
+            sw.Restart();
+            Assert.False(ohneTyp.WaitForConnection());
+            Assert.InRange(sw.ElapsedMilliseconds, 0, 3000);
+        }
+
+        [Fact]
+        public void StoppingTheQueueReportsTheLinksOwnErrorAndEndsWhileJobsAreQueued()
+        {
+            // The link comes up as the vendor's control reports it.
+            FieldInfo protokoll = typeof(Auftragsverwaltung).GetField("P", BindingFlags.NonPublic | BindingFlags.Instance);
+            Func<Auftragsverwaltung, AxVasyncEventMulticaster> verbinden = av =>
+            {
+                av.Open(GARNENOConnectionType.EML_RS232, new ComParam());
+                Stopwatch sw = Stopwatch.StartNew();
+                while (!av.IsConnected && sw.ElapsedMilliseconds < 4000)
+                {
+                    Protokoll p = (Protokoll)protokoll.GetValue(av);
+                    if (p != null) new AxVasyncEventMulticaster(p.Com.ASYNC).OnConnect();
+                    Thread.Sleep(10);
+                }
+                Assert.True(av.IsConnected);
+                return new AxVasyncEventMulticaster(((Protokoll)protokoll.GetValue(av)).Com.ASYNC);
+            };
+
+            Auftragsverwaltung gestoert = new Auftragsverwaltung();
+            var fehler = new List<(int, string)>();
+            gestoert.OnError += (code, text) => fehler.Add((code, text));
+            AxVasyncEventMulticaster leitung = verbinden(gestoert);
+            leitung.OnDisconnect();
+            leitung.OnError(5, "Leitung gestört");
+            gestoert.Close();
+            for (int i = 0; i < 300 && fehler.Count == 0; i++) Thread.Sleep(10);
+            Assert.Equal(new[] { (5, "Leitung gestört") }, fehler);
+
+            Auftragsverwaltung mitAuftrag = new Auftragsverwaltung();
+            verbinden(mitAuftrag);
+            Assert.Equal(eStatus.StatNoError, mitAuftrag.AddAuftrag(new Auftrag_PNET(9, 1, 0, 2, eRW.Read) { Timeout = TimeSpan.FromSeconds(60) }));
+            Thread beenden = new Thread(mitAuftrag.Dispose) { IsBackground = true };
+            beenden.Start();
+            // The link never reports the disconnect, so stopping waits out the disconnect timeout.
+            Assert.True(beenden.Join(20000));
         }
     
         [Fact]

@@ -1376,7 +1376,7 @@ namespace BelriRio
         }
         
         /// <summary>
-        /// Runs the cleanup in Finalize directly instead of waiting for the runtime to do it.
+        /// Runs the finalizer's cleanup directly instead of waiting for the runtime to do it.
         /// </summary>
         public void Dispose()
         {

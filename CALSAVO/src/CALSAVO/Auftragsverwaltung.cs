@@ -103,6 +103,8 @@ namespace CALSAVO
 		private void StartAuftragsThread(GARNENOConnectionType ct)
 		{
 			ConTyp = ct;
+			Connect_Timeout = false;
+			Disconnect_Timeout = false;
 	
 			AuftragsThread = new Thread(DoAuftragverwaltung);
 
@@ -114,17 +116,13 @@ namespace CALSAVO
 		
 		public void Open(GARNENOConnectionType CT, ComParam P)
 		{
-			Connect_Timeout = false;
-			Disconnect_Timeout = false;
-
 			Param = P;
 
 			StartAuftragsThread(CT);
 		}
 		
 		/// <summary>
-		/// Unlike Open, these overwrite only the given fields of the current Param and leave the
-		/// timeout flags as they are.
+		/// Unlike Open, these overwrite only the given fields of the current Param.
 		/// </summary>
 		public void Open_EMG_TCP(string IPAdr)
 		{ 
@@ -369,10 +367,13 @@ namespace CALSAVO
 	
 	    public void Dispose()
 	    {
+			// Stopped outside the lock: the worker takes Sync in CheckAuftraege and ExecuteNext
+			// before it sees the stop request.
+			if (!disposed) StopAuftragsverwaltung();
+
 			lock(Sync) {	// Annäherung an seriellen Zugriff
 
 			    if (!disposed) {
-				    StopAuftragsverwaltung();
 				    disposed = true;
 				    GC.SuppressFinalize(this);
 			    }
@@ -479,6 +480,9 @@ namespace CALSAVO
 			
 			P = CreateProtokollAndOpenConnection(ConTyp);
 
+			// No link to open: the attempt ends as a connect that failed.
+			if (P == null) { Connect_Timeout = true; return; }
+
 			P.OnConnect += new ConnectEventHandler(P_OnConnect);
 			P.OnDisconnect += new DisconnectEventHandler(P_OnDisconnect);
 			P.OnAuftragReady += new AuftragReadyEventHandler(P_OnAuftragReady);
@@ -501,7 +505,7 @@ namespace CALSAVO
 							// Abort raises ThreadAbortException in this thread. The outer handler
 							// catches it, closes the link and waits for the disconnect.
 							if (beendenDesAuftragsThreadsAngefordert) 
-								AuftragsThread.Abort(); // Kommando zum beenden der Auftragsverwaltung gegeben
+								Thread.CurrentThread.Abort(); // Kommando zum beenden der Auftragsverwaltung gegeben
 							
 							CheckAuftraege();
 							
@@ -550,12 +554,13 @@ namespace CALSAVO
 				Disconnect_Timeout = sw.ElapsedMilliseconds > 10000;
 			}
 			
-			// Reports when the wait timed out or when the protocol had signalled an error code
-			// above zero.
+			// Reports when the wait timed out, or the error code above zero and its text that the
+			// protocol had signalled.
 			if (Disconnect_Timeout || ErrCode > 0) {
-				if (Disconnect_Timeout) ErrCode = (int)eStatus.ErrDisconnectTimeout;
-				else ErrCode = 0;
-				ErrMsg = Status.Text((eStatus)ErrCode);
+				if (Disconnect_Timeout) {
+					ErrCode = (int)eStatus.ErrDisconnectTimeout;
+					ErrMsg = Status.Text((eStatus)ErrCode);
+				}
 				if (OnError != null) OnError(ErrCode, ErrMsg);
 			}
 		}
@@ -573,9 +578,10 @@ namespace CALSAVO
 			}
 			
 			if (Connect_Timeout || ErrCode > 0) {
-				if (Connect_Timeout) ErrCode = (int)eStatus.ErrConnectTimeout;
-				else ErrCode = 0;
-				ErrMsg = Status.Text((eStatus)ErrCode);
+				if (Connect_Timeout) {
+					ErrCode = (int)eStatus.ErrConnectTimeout;
+					ErrMsg = Status.Text((eStatus)ErrCode);
+				}
 				if (OnError != null) OnError(ErrCode, ErrMsg);
 			}
 		}
